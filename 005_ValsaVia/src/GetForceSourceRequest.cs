@@ -1,0 +1,10 @@
+namespace ValsaVia
+{
+    public class GetForceSourceRequest : SocketRequest
+    {
+        public GetForceSourceRequest()
+            : base(SocketRequestId.GetForceSource, string.Empty)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ValsaVia
+{
+    /// <summary>
+    /// Asks for the light dimming value; the payload is empty.
+    /// </summary>
+    public class GetLightDimmingRequest : SocketRequest
+    {
+
+        public GetLightDimmingRequest()
+            : base(26, string.Empty)
+        {
+        }
+    }
+}

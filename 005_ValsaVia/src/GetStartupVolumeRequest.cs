@@ -1,0 +1,10 @@
+namespace ValsaVia
+{
+    public class GetStartupVolumeRequest : SocketRequest
+    {
+        public GetStartupVolumeRequest()
+            : base(SocketRequestId.GetStartupVolume, string.Empty)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValsaVia.Models {
+    /// <summary>
+    /// Implicit numbering makes Tcp 0, which is also the default value.
+    /// </summary>
+    public enum SpeakerConnectionType {
+        Tcp,
+        Bluetooth
+    }
+}

@@ -1,0 +1,24 @@
+namespace ValsaVia
+{
+    /// <summary>
+    /// Only the success byte and the checksum matter.
+    /// </summary>
+    public class SetLightDimmingResponse : SocketResponse
+    {
+        public override void ProcessPayload(byte[] payload)
+        {
+
+        }
+
+		public override bool IsUsingSuccessByte {
+			get {
+				return true;
+			}
+		}
+
+        public SetLightDimmingResponse(byte[] response, int bytesReceived)
+			: base(response, bytesReceived)
+        {
+        }
+    }
+}

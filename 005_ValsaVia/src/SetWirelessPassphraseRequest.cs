@@ -1,0 +1,10 @@
+namespace ValsaVia
+{
+    public class SetWirelessPassphraseRequest : SocketRequest
+    {
+        public SetWirelessPassphraseRequest(string passphrase)
+            : base(SocketRequestId.SetWpaPassphrase, passphrase)
+        {
+        }
+    }
+}
