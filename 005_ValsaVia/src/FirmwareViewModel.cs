@@ -64,9 +64,10 @@ namespace ValsaVia
 						{
 							DataContractJsonSerializer jsonSerializer = new DataContractJsonSerializer(typeof(T));
 
-							if (response.GetResponseStream().Length <= 1 && retryCounter < RETRY_LIMIT)
+							if (response.ContentLength >= 0 && response.ContentLength <= 1 && retryCounter < RETRY_LIMIT)
 							{
 								await StartWebRequest(url, success, error, ++retryCounter);
+								return;
 							}
 
 							Boolean isParsed = false;
@@ -91,6 +92,7 @@ namespace ValsaVia
 							if (!isParsed)
 							{
 								await StartWebRequest(url, success, error, ++retryCounter);
+								return;
 							}
 
 							var json = (T)objResponse;

@@ -6,7 +6,9 @@ namespace ValsaVia
 		{
 			En,
 			ZhHans,
-			ZhHant
+			ZhHant,
+			English = En,
+			Chinese = ZhHans
 		}
 
 		public static string GetValueForLocale(TextValue text, DorbevexLocale locale)

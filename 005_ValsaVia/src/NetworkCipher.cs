@@ -7,7 +7,9 @@ namespace ValsaVia
     {
         TKIP = 0,
         AES,
-        NumCipherTypes
+        NumCipherTypes,
+        Auto,
+        Aes = AES
     }
 
     public static class NetworkCipherExtensions

@@ -62,7 +62,7 @@ namespace ValsaVia
                 string result = string.Empty;
                 result = "Security: " + SecurityList[0].Encryption;
                 NetworkCipher cipher = SecurityList[0].Cipher;
-                if (!cipher.Equals(string.Empty))
+                if (SecurityList[0].Encryption == NetworkSecurity.WPA || SecurityList[0].Encryption == NetworkSecurity.WPA2)
                 {
                     result += ", Cipher: " + cipher;
                 }

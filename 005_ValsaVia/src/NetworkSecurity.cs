@@ -9,7 +9,11 @@ namespace ValsaVia
         WEP,
         WPA,
         WPA2,
-        NumSecurityTypes
+        NumSecurityTypes,
+        WpaAes,
+        Wep = WEP,
+        Wpa = WPA,
+        Wpa2 = WPA2
     }
 
     public static class NetworkSecurityExtensions

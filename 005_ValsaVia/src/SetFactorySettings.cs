@@ -1,5 +1,4 @@
 using ValsaVia.Responses;
-using ValsaVia.Extensions;
 
 namespace ValsaVia
 {

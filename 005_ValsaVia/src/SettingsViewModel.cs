@@ -36,8 +36,7 @@ namespace ValsaVia
 
 		public async Task FetchModels()
 		{			
-			// Writes the field directly, so no Models change event is raised.
-			models = await ModelsJsonHelper.FetchModels ();
+			Models = await ModelsJsonHelper.FetchModels ();
 		}
 
 		public Capabilities GetModelCapabilities()

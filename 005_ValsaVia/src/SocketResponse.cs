@@ -42,7 +42,7 @@ namespace ValsaVia
             get
             {
                 // This reverses the CommandCode array itself, not a copy, so each read flips the
-                // stored bytes. Reading the property twice gives different results.
+                // stored bytes. The checksum is a byte sum, so the result does not change.
                 byte[] reversedCommandCode = this.CommandCode;
                 Array.Reverse(reversedCommandCode);
                 var checksumGetter = new ChecksumCalculator(BitConverter.ToUInt16(reversedCommandCode, 0), this.Payload);

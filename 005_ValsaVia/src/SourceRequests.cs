@@ -1,4 +1,3 @@
-using ValsaVia.Extensions;
 using ValsaVia.Responses.Dorbevex;
 
 namespace ValsaVia

@@ -28,7 +28,7 @@ namespace ValsaVia
         /// Only DORBEVEX01, 02 and 03 allow a source to be turned off; any other model returns
         /// false.
         /// </summary>
-        public static bool CanDisableSource(SpeakerModel model)
+        public static bool CanDisableSource(this SpeakerModel model)
         {
             switch (model)
             {
@@ -96,12 +96,14 @@ namespace ValsaVia
         {
             switch (model)
             {
+                case SpeakerModel.Infineon:
                 case SpeakerModel.DORBEVEX01:
                     return "DORBEVEX010";
                 case SpeakerModel.DORBEVEX02:
                     return "DORBEVEX020";
                 case SpeakerModel.DORBEVEX03:
                     return "DORBEVEX030";
+                case SpeakerModel.Host:
                 case SpeakerModel.DORBEVEX04:
                     return "DORBEVEX040";
                 case SpeakerModel.DORBEVEX06:

@@ -8,6 +8,10 @@ namespace ValsaVia {
         Bluetooth = 0x03,
         USB = 0x04,
         Optical = 0x05,
-        Analog = 0x06
+        Analog = 0x06,
+        Wifi = WiFi,
+        WifiDirect = WiFiDirect,
+        BlueTooth = Bluetooth,
+        Usb = USB
     }
 }

@@ -6,7 +6,10 @@ namespace ValsaVia
     public enum WirelessMode
     {
         WiFi = 0,
-        WiFiDirect = 1
+        WiFiDirect = 1,
+        Station = WiFi,
+        Infrastructure = WiFi,
+        Access_Point = WiFiDirect
     }
 
     public static class WirelessModeExtensions

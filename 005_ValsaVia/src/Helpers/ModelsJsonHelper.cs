@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using BelvaLor.HLFetcher;
+using static BelvaLor.HLFetcher;
 using Newtonsoft.Json;
 using ValsaVia.Helpers;
 

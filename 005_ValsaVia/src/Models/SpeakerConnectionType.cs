@@ -4,6 +4,9 @@ namespace ValsaVia.Models {
     /// </summary>
     public enum SpeakerConnectionType {
         Tcp,
-        Bluetooth
+        Bluetooth,
+        TCP = Tcp,
+        Wifi = Tcp,
+        Classic = Bluetooth
     }
 }

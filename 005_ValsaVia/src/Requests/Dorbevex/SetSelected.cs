@@ -22,13 +22,13 @@ namespace ValsaVia.Requests.Dorbevex
 
 			foreach (var conf in placement.SettingsDorbevex04)
 			{
-				conf.C1 = conf.C1.Replace("0x", "");
-				conf.C2 = conf.C2.Replace("0x", "");
-				conf.C3 = conf.C3.Replace("0x", "");
-				conf.C4 = conf.C4.Replace("0x", "");
-				conf.C5 = conf.C5.Replace("0x", "");
-				conf.Chip = conf.Chip.Replace("0x", "");
-				conf.Reg = conf.Reg.Replace("0x", "");
+				conf.C1 = conf.C1?.Replace("0x", "");
+				conf.C2 = conf.C2?.Replace("0x", "");
+				conf.C3 = conf.C3?.Replace("0x", "");
+				conf.C4 = conf.C4?.Replace("0x", "");
+				conf.C5 = conf.C5?.Replace("0x", "");
+				conf.Chip = conf.Chip?.Replace("0x", "");
+				conf.Reg = conf.Reg?.Replace("0x", "");
 			}
 
 			return payload.ToArray();
