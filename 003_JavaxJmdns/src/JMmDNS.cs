@@ -188,37 +188,6 @@ namespace Javax.Jmdns
 		void InetAddressRemoved (global::Javax.Jmdns.NetworkTopologyEvent p0);
 
 	}
-
-	[global::Android.Runtime.Register ("javax/jmdns/ServiceListener", "", "Javax.Jmdns.IServiceListenerInvoker")]
-	public interface IServiceListener : global::Java.Util.IEventListener
-	{
-
-		/// <summary>
-		/// These serviceAdded, serviceRemoved and serviceResolved callbacks are dispatched from
-		/// Java threads. Any UI work in an implementation has to be marshalled to the main thread.
-		/// </summary>
-		[global::Android.Runtime.Register ("serviceAdded", "(Ljavax/jmdns/ServiceEvent;)V", "GetServiceAdded_Ljavax_jmdns_ServiceEvent_Handler:Javax.Jmdns.IServiceListenerInvoker, jmdns-bindings")]
-		void ServiceAdded (global::Javax.Jmdns.ServiceEvent p0);
-
-		[global::Android.Runtime.Register ("serviceRemoved", "(Ljavax/jmdns/ServiceEvent;)V", "GetServiceRemoved_Ljavax_jmdns_ServiceEvent_Handler:Javax.Jmdns.IServiceListenerInvoker, jmdns-bindings")]
-		void ServiceRemoved (global::Javax.Jmdns.ServiceEvent p0);
-
-		[global::Android.Runtime.Register ("serviceResolved", "(Ljavax/jmdns/ServiceEvent;)V", "GetServiceResolved_Ljavax_jmdns_ServiceEvent_Handler:Javax.Jmdns.IServiceListenerInvoker, jmdns-bindings")]
-		void ServiceResolved (global::Javax.Jmdns.ServiceEvent p0);
-
-	}
-
-	[global::Android.Runtime.Register ("javax/jmdns/ServiceTypeListener", "", "Javax.Jmdns.IServiceTypeListenerInvoker")]
-	public interface IServiceTypeListener : global::Java.Util.IEventListener
-	{
-
-		[global::Android.Runtime.Register ("serviceTypeAdded", "(Ljavax/jmdns/ServiceEvent;)V", "GetServiceTypeAdded_Ljavax_jmdns_ServiceEvent_Handler:Javax.Jmdns.IServiceTypeListenerInvoker, jmdns-bindings")]
-		void ServiceTypeAdded (global::Javax.Jmdns.ServiceEvent p0);
-
-		[global::Android.Runtime.Register ("subTypeForServiceTypeAdded", "(Ljavax/jmdns/ServiceEvent;)V", "GetSubTypeForServiceTypeAdded_Ljavax_jmdns_ServiceEvent_Handler:Javax.Jmdns.IServiceTypeListenerInvoker, jmdns-bindings")]
-		void SubTypeForServiceTypeAdded (global::Javax.Jmdns.ServiceEvent p0);
-
-	}
 }
 
 

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Javax.Jmdns.Impl {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='javax.jmdns.impl']/class[@name='JmDNSImpl']"
-	[global::Android.Runtime.Register ("javax/jmdns/impl/JmDNSImpl", DoNotGenerateAcw=true)]
 	public partial class JmDNSImpl : global::Javax.Jmdns.JmDNS, global::Javax.Jmdns.Impl.IDNSStatefulObject, global::Javax.Jmdns.Impl.IDNSTaskStarter {
 
 

@@ -320,11 +320,11 @@ namespace Javax.Jmdns.Impl
 			global::Javax.Jmdns.Impl.JmDNSImpl __this = global::Java.Lang.Object.GetObject<global::Javax.Jmdns.Impl.JmDNSImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed dictionary is converted into a Java Map handle for the caller. Whether
 			// that map is a copy or a live view depends on what Services returns.
-			return JavaDictionary<string, global::Javax.Jmdns.Impl.ServiceInfo>.ToLocalJniHandle (__this.Services);
+			return JavaDictionary<string, global::Javax.Jmdns.ServiceInfo>.ToLocalJniHandle (__this.Services);
 		}
 #pragma warning restore 0169
 
-		public virtual global::System.Collections.Generic.IDictionary<string, global::Javax.Jmdns.Impl.ServiceInfo> Services {
+		public virtual global::System.Collections.Generic.IDictionary<string, global::Javax.Jmdns.ServiceInfo> Services {
 			[Register ("getServices", "()Ljava/util/Map;", "GetGetServicesHandler")]
 			get {
 				if (id_getServices == IntPtr.Zero)
@@ -332,9 +332,9 @@ namespace Javax.Jmdns.Impl
 				// FromJniHandle wraps the returned java.util.Map as an IDictionary and takes over
 				// the local reference. Reads and writes then go through JNI to the Java map.
 				if (GetType () == ThresholdType)
-					return JavaDictionary<string, global::Javax.Jmdns.Impl.ServiceInfo>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getServices), JniHandleOwnership.TransferLocalRef);
+					return JavaDictionary<string, global::Javax.Jmdns.ServiceInfo>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getServices), JniHandleOwnership.TransferLocalRef);
 				else
-					return JavaDictionary<string, global::Javax.Jmdns.Impl.ServiceInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServices", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
+					return JavaDictionary<string, global::Javax.Jmdns.ServiceInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServices", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -4,10 +4,8 @@ using Android.Runtime;
 namespace Javax.Jmdns.Impl {
 
 	// Metadata.xml XPath class reference: path="//class[@name='JmDNSImpl']"
-	[global::Android.Runtime.Register ("javax/jmdns/impl/JmDNSImpl", DoNotGenerateAcw=true)]
 	public partial class JmDNSImpl : global::Javax.Jmdns.JmDNS, global::Javax.Jmdns.Impl.IDNSStatefulObject, global::Javax.Jmdns.Impl.IDNSTaskStarter {
 		// Metadata.xml XPath class reference: path="//class[@name='JmDNSImpl']/class[@name='JmDNSImpl.Operation']"
-		[global::Android.Runtime.Register ("javax/jmdns/impl/JmDNSImpl$Operation", DoNotGenerateAcw=true)]
 		public sealed partial class Operation : global::Java.Lang.Enum {
 
 			/// <summary>

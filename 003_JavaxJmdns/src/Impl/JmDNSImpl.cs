@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Javax.Jmdns.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='javax.jmdns.impl']/class[@name='JmDNSImpl']"
 	[global::Android.Runtime.Register ("javax/jmdns/impl/JmDNSImpl", DoNotGenerateAcw=true)]
-	public partial class JmDNSImpl : global::Javax.Jmdns.JmDNS, global::Javax.Jmdns.Impl.IDNSStatefulObject, global::Javax.Jmdns.Impl.Tasks.IDNSTaskStarter {
+	public partial class JmDNSImpl : global::Javax.Jmdns.JmDNS, global::Javax.Jmdns.Impl.IDNSStatefulObject, global::Javax.Jmdns.Impl.IDNSTaskStarter {
 		/// <summary>
 		/// Filled lazily by FindClass on first use of class_ref and reused afterwards; "new" hides
 		/// the base class field so this type keeps its own Java class.
@@ -559,36 +559,21 @@ namespace Javax.Jmdns.Impl {
 		static IntPtr id_getServiceInfo_Ljava_lang_String_Ljava_lang_String_ZJ;
 		static Delegate cb_getServiceInfo_Ljava_lang_String_Ljava_lang_String_J;
 		static IntPtr id_getServiceInfo_Ljava_lang_String_Ljava_lang_String_J;
-		static Delegate cb_ioLock;
 		static IntPtr id_ioLock;
-		static Delegate cb_ioUnlock;
 		static IntPtr id_ioUnlock;
-		static Delegate cb_isAssociatedWithTask_Ljavax_jmdns_impl_tasks_DNSTask_Ljavax_jmdns_impl_constants_DNSState_;
 		static IntPtr id_isAssociatedWithTask_Ljavax_jmdns_impl_tasks_DNSTask_Ljavax_jmdns_impl_constants_DNSState_;
-		static Delegate cb_list_Ljava_lang_String_;
 		static IntPtr id_list_Ljava_lang_String_;
-		static Delegate cb_list_Ljava_lang_String_J;
 		static IntPtr id_list_Ljava_lang_String_J;
-		static Delegate cb_listBySubtype_Ljava_lang_String_;
 		static IntPtr id_listBySubtype_Ljava_lang_String_;
-		static Delegate cb_listBySubtype_Ljava_lang_String_J;
 		static IntPtr id_listBySubtype_Ljava_lang_String_J;
 		static IntPtr id_main_arrayLjava_lang_String_;
-		static Delegate cb_printServices;
 		static IntPtr id_printServices;
-		static Delegate cb_purgeStateTimer;
 		static IntPtr id_purgeStateTimer;
-		static Delegate cb_purgeTimer;
 		static IntPtr id_purgeTimer;
-		static Delegate cb_recover;
 		static IntPtr id_recover;
-		static Delegate cb_recoverState;
 		static IntPtr id_recoverState;
-		static Delegate cb_registerService_Ljavax_jmdns_ServiceInfo_;
 		static IntPtr id_registerService_Ljavax_jmdns_ServiceInfo_;
-		static Delegate cb_registerServiceType_Ljava_lang_String_;
 		static IntPtr id_registerServiceType_Ljava_lang_String_;
-		static Delegate cb_removeAssociationWithTask_Ljavax_jmdns_impl_tasks_DNSTask_;
 		static IntPtr id_removeAssociationWithTask_Ljavax_jmdns_impl_tasks_DNSTask_;
 		static Delegate cb_removeListener_Ljavax_jmdns_impl_DNSListener_;
 		static IntPtr id_removeListener_Ljavax_jmdns_impl_DNSListener_;

@@ -7,7 +7,7 @@ namespace Javax.Jmdns.Impl {
 	/// javax/jmdns/impl/NetworkTopologyDiscoveryImpl
 	/// </java-name>
 	[global::Android.Runtime.Register ("javax/jmdns/impl/NetworkTopologyDiscoveryImpl", DoNotGenerateAcw=true)]
-	public class NetworkTopologyDiscoveryImpl : global::Java.Lang.Object, global::Javax.Jmdns.Impl.INetworkTopologyDiscovery {
+	public class NetworkTopologyDiscoveryImpl : global::Java.Lang.Object, global::Javax.Jmdns.INetworkTopologyDiscovery {
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

@@ -3,43 +3,6 @@ using Android.Runtime;
 
 namespace Javax.Jmdns.Impl {
 	
-	[global::Android.Runtime.RegisterAttribute("javax/jmdns/impl/DNSTaskStarter", DoNotGenerateAcw=true)]
-	public partial interface IDNSTaskStarter : global::Android.Runtime.IJavaObject {
-		
-		/// <summary>
-		/// The interface members mirror the Java methods one to one. Names with "State" act on a
-		/// separate timer from the plain CancelTimer and PurgeTimer pair.
-		/// </summary>
-		void CancelStateTimer();
-		
-		void CancelTimer();
-		
-		void PurgeStateTimer();
-		
-		void PurgeTimer();
-		
-		void StartAnnouncer();
-		
-		void StartCanceler();
-		
-		void StartProber();
-		
-		void StartReaper();
-		
-		void StartRenewer();
-		
-		/// <summary>
-		/// p1 is passed to Java unchanged as a JNI int.
-		/// </summary>
-		void StartResponder(global::Javax.Jmdns.Impl.DNSIncoming p0, int p1);
-		
-		void StartServiceInfoResolver(global::Javax.Jmdns.Impl.ServiceInfoImpl p0);
-		
-		void StartServiceResolver(string p0);
-		
-		void StartTypeResolver();
-	}
-	
 	/// <summary>
 	/// Managed proxy for a Java object that implements DNSTaskStarter. Each interface call is
 	/// forwarded through JNI to the Java method with the same name and signature, so a renamed or
