@@ -6,11 +6,11 @@ using Android.Widget;
 using Android.Views;
 using Android.OS;
 
-using Xamarin.Insights;
+using Xamarin;
+using static Xamarin.Insights;
 
 using BelvaLor;
 using AndroidHUD;
-using AndroidHUD.Fragments;
 
 
 namespace VelteMex

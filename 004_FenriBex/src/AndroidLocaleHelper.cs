@@ -1,6 +1,6 @@
 using Android.Content;
 using Java.Util;
-using ValsaVia.LocaleHelper;
+using static ValsaVia.LocaleHelper;
 
 namespace FenriBex
 {

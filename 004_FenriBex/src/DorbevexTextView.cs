@@ -8,9 +8,7 @@ using Android.Widget;
 using Java.Lang;
 using ValsaVia;
 using ValsaVia.Models;
-using ValsaVia.LocaleHelper;
-using ValsaVia.Wrappers;
-using ValsaVia.Events;
+using static ValsaVia.LocaleHelper;
 
 namespace FenriBex
 {

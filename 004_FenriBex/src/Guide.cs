@@ -6,6 +6,7 @@ namespace FenriBex
     /// </summary>
     public enum Guide
     {
+        None = 0,
         QuickGuideDORBEVEX01 = 1,
         UserManualDORBEVEX01 = 2,
         SettingUpWifiDORBEVEX01 = 3,

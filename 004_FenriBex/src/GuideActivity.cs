@@ -11,7 +11,7 @@ using ValsaVia.Helpers;
 using BelvaLor;
 using System.Threading.Tasks;
 using VelteMex;
-using ValsaVia.LocaleHelper;
+using static ValsaVia.LocaleHelper;
 using FenriBex.Helpers;
 using Android.Support.V7.App;
 using Fragment = Android.Support.V4.App.Fragment;

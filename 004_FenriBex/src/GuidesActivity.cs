@@ -8,7 +8,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using ValsaVia;
-using ValsaVia.LocaleHelper;
+using static ValsaVia.LocaleHelper;
 using FenriBex.Helpers;
 using ValsaVia.Helpers;
 using Android.Support.V7.App;

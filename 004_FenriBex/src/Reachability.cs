@@ -33,7 +33,7 @@ namespace FenriBex
                     urlc.Connect();
                     // Only HTTP 200 counts as reachable. Redirects or captive-portal pages return
                     // false.
-                    isReachableToInformaApi = (urlc.ResponseCode == 200);
+                    isReachableToInformaApi = (urlc.ResponseCode == HttpStatus.Ok);
                 }
                 catch (System.IO.IOException e)
                 {

@@ -1,6 +1,6 @@
 using Android.Content;
 using Android.Util;
-using BelvaLor.StatusHelper;
+using static BelvaLor.StatusHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +9,6 @@ using FenriBex.Activities;
 using ValsaVia;
 using ValsaVia.Helpers;
 using ValsaVia.Models;
-using ValsaVia.Requests.Network;
 using ValsaVia.Requests.Dorbevex;
 using ValsaVia.Responses.Dorbevex;
 

@@ -15,13 +15,13 @@ using Android.Support.V4.Content;
 using Android.Views;
 using Android.Widget;
 using BelvaLor;
-using BelvaLor.Gui;
 using Java.Net;
 using Javax.Jmdns;
 using FenriBex.Activities;
 using FenriBex.Helpers;
 using FenriBex.Models;
 using ValsaVia;
+using ValsaVia.Responses.Dorbevex;
 
 namespace FenriBex
 {

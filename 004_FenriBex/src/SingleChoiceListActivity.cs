@@ -1,19 +1,16 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content.PM;
 using Android.OS;
 using Android.Support.V7.App;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
 using BelvaLor;
-using BelvaLor.Helpers;
 using FenriBex.Activities;
-using FenriBex.Controllers;
 using FenriBex.Helpers;
-using FenriBexResources;
 using ValsaVia;
-using ValsaVia.Services;
 using Action = System.Action;
 
 namespace FenriBex
@@ -123,7 +120,7 @@ namespace FenriBex
 
 
 
-    [Activity(Label = "", Theme = "@style/DorbevexTheme", ScreenOrientation = ActivityScreenOrientation.Portrait, LaunchMode = LaunchMode.SingleTop, ParentActivity = typeof(SettingsSettingsActivity))]
+    [Activity(Label = "", Theme = "@style/DorbevexTheme", ScreenOrientation = ScreenOrientation.Portrait, LaunchMode = LaunchMode.SingleTop, ParentActivity = typeof(SettingsSettingsActivity))]
     [MetaData("android.support.PARENT_ACTIVITY", Value = "fenribex.SettingsSettingsActivity")]
     public class EnableSourcesActivity : BaseSocketActivity
     {

@@ -4,11 +4,8 @@ using System.Net.Sockets;
 using Android.OS;
 using Android.Util;
 using ValsaVia;
-using ValsaVia.Channels;
-using ValsaVia.LocaleHelper;
+using static ValsaVia.LocaleHelper;
 using ValsaVia.Models;
-using ValsaVia.Network;
-using ValsaVia.Wrappers;
 
 namespace FenriBex
 {

@@ -17,8 +17,6 @@ using FenriBex.Helpers;
 using ValsaVia;
 
 using FenriBex.Models;
-using FenriBex.Models.Helpers;
-using FenriBex.Services;
 using NavUtils = Android.Support.V4.App.NavUtils;
 
 namespace FenriBex

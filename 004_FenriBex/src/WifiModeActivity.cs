@@ -13,7 +13,6 @@ using VelteMex;
 
 using NavUtils = Android.Support.V4.App.NavUtils;
 using FenriBex.Helpers;
-using FenriBex.Services;
 using ValsaVia;
 
 using FenriBex.Activities;
