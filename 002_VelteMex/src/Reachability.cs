@@ -44,7 +44,7 @@ namespace VelteMex
 						// yield false.
 						result = connection.ResponseCode == HttpStatus.Ok;
 					}
-					catch (IOException e)
+					catch (Java.IO.IOException e) when (!(e is UnknownHostException))
 					{
 						Log.Error(LOGTAG, "Error checking internet connection", e);
 						result = false;

@@ -78,18 +78,18 @@ namespace FenriBex
         }
 
         /// <summary>
-        /// The tuning and placement screens are started by class name; they take the zero-based
-        /// index of the current choice and return the chosen id.
+        /// The tuning and placement screens take the zero-based index of the current choice and
+        /// return the chosen id.
         /// </summary>
         public static void StartTuningActivity(Activity activity, ParcelableSpeaker speaker, int index)
         {
-            var intent = new Intent().SetClassName(activity, "FenriBex.TuningActivity").PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
+            var intent = new Intent(activity, typeof(TuningActivity)).PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
             activity.StartActivityForResult(intent, SpeakerActivity.REQUESTCODE_TUNING);
         }
 
         public static void StartPlacementActivity(Activity activity, ParcelableSpeaker speaker, int index)
         {
-            var intent = new Intent().SetClassName(activity, "FenriBex.PlacementActivity").PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
+            var intent = new Intent(activity, typeof(PlacementActivity)).PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
             activity.StartActivityForResult(intent, SpeakerActivity.REQUESTCODE_PLACEMENT);
         }
 

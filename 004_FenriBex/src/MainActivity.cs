@@ -345,6 +345,9 @@ namespace FenriBex
                     case 0:
                         IntentHelper.StartBTPairingActivity(this, (ParcelableSpeaker)speaker);
                         break;
+                    case 1:
+                        IntentHelper.StartSpeakerActivity(this, (ParcelableSpeaker)speaker);
+                        break;
                     case 2:
                         SharedPreferencesHelper.HideSpeaker(this, speaker);
                         RefreshScanning();

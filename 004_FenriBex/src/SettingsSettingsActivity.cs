@@ -50,8 +50,8 @@ namespace FenriBex
                         }
                     };
                 }
-                // Swap visibility is first set from the capabilities in SetupSwap and set again
-                // here once the model list is fetched.
+                // Swap visibility is set from the capabilities here once the model list is fetched,
+                // and again in SetupSwap.
                 if (e.PropertyName.Equals(nameof(FirmwareViewModel.Models)))
                 {
                     UpdateUiToModel();
@@ -161,7 +161,6 @@ namespace FenriBex
         {
             await SetupName();
             await SetupWifi();
-            await SetupSwap();
             GetStartupVolumeResponse startupvolume = null;
             GetVolumeResponse vol = null;
             // The three reads share one fallback call; any of them left null has its control kept
@@ -183,6 +182,7 @@ namespace FenriBex
                 await _viewModel.FetchFirmware(_viewModel.Speaker.Model.AsString());
                 await _viewModel.FetchModels();
             }, true);
+            await SetupSwap();
             if (startupvolume != null)
             {
                 _animatedSeekbarPicker.SetValue(startupvolume.StartupVolumeValue);

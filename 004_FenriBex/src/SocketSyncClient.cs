@@ -14,7 +14,7 @@ namespace FenriBex
         public static T StartClient<T>(ISocket socket, ISocketRequest request) where T : SocketResponse
         {
             if (!socket.Send(request))
-                throw new SpeakerException();
+                throw new SocketException((int)SocketError.NotConnected);
 
             var length = Read(socket, 2);
             var body = Read(socket, (length[0] << 8) | length[1]);

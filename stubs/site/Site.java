@@ -20,6 +20,8 @@ public class Site {
         root = Path.of(System.getenv().getOrDefault("SITE_ROOT", "stubs/site/www")).toAbsolutePath().normalize();
         ServerSocket server = new ServerSocket(port, 50, InetAddress.getLoopbackAddress());
         System.out.println("Site stand-in on 127.0.0.1:" + port + ", root " + root);
+        // SITE_STDIN=1 (tests): stop when standard input closes.
+        if ("1".equals(System.getenv("SITE_STDIN"))) new Thread(() -> { try { while (System.in.read() >= 0) { } } catch (Exception e) { } System.exit(0); }).start();
         while (true) {
             Socket s = server.accept();
             new Thread(() -> serve(s)).start();

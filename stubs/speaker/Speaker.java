@@ -206,7 +206,7 @@ public class Speaker {
         serve("bt", BT_PORT);
         jmdns = JmDNS.create(InetAddress.getByName(HOST));
         Runtime.getRuntime().addShutdownHook(new Thread(() -> {
-            try { jmdns.unregisterAllServices(); jmdns.close(); } catch (IOException e) { }
+            jmdns.unregisterAllServices();
             log("speaker stopped");
         }));
         advertise();

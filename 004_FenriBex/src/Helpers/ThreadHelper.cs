@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace FenriBex.Helpers
 {
@@ -15,10 +16,11 @@ namespace FenriBex.Helpers
 
             AsyncCallback notify = result => { signaled.Set(); };
 
-            var ar = func.BeginInvoke(notify, null);
-            // Delegate BeginInvoke is not supported on every .NET runtime, so this may throw
-            // PlatformNotSupportedException there.
-            if (signaled.WaitOne(seconds*1000)) return func.EndInvoke(ar);
+            // A pool task runs func, since delegate BeginInvoke throws PlatformNotSupportedException
+            // on .NET Core and later.
+            var ar = Task.Run(func);
+            ar.ContinueWith(t => notify(t));
+            if (signaled.WaitOne(seconds*1000)) return ar.GetAwaiter().GetResult();
             throw new TimeoutException();
         }
     }

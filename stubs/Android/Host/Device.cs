@@ -102,6 +102,8 @@ namespace Android.Host
         public static int SdkInt = int.TryParse(Environment.GetEnvironmentVariable("ANDROID_SDK_INT"), out var sdk) ? sdk : 24;
         public static string WifiIp = Environment.GetEnvironmentVariable("ANDROID_WIFI_IP") ?? "127.0.0.1";
         public static bool Network = Environment.GetEnvironmentVariable("ANDROID_NETWORK") != "off";
+        public static string BtDevices = Environment.GetEnvironmentVariable("ANDROID_BT_DEVICES") ?? "";
+        public static bool BtOn = Environment.GetEnvironmentVariable("ANDROID_BT") != "off";
 
         public static Looper Ui { get; private set; }
         public static Application App { get; private set; }
@@ -247,8 +249,8 @@ namespace Android.Host
         }
     }
 
-    // What an implicit intent (a system screen such as Bluetooth settings) opens: an empty screen that Back leaves.
-    internal sealed class SystemActivity : Activity { }
+    // What an implicit intent opens: a system screen that Back leaves (the Bluetooth ones are in Bluetooth/).
+    internal sealed partial class SystemActivity : Activity { }
 
     // The app's resources: ids from its Resource class, texts and colours from Resources/values, files from Resources/<folder>.
     internal static class AppRes

@@ -55,8 +55,14 @@ namespace Android.Runtime
             sigdelset(sa + 8, __libc_current_sigrtmin());
             sigaction(11, sa, null);
             string cp = Path.Combine(Path.GetDirectoryName(typeof(JNIEnv).Assembly.Location), "java") + ":/usr/share/java/jmdns.jar:/usr/share/java/slf4j-api.jar";
-            IntPtr* opt = stackalloc IntPtr[4] { Marshal.StringToCoTaskMemUTF8("-Djava.class.path=" + cp), IntPtr.Zero, Marshal.StringToCoTaskMemUTF8("-Xrs"), IntPtr.Zero };
-            long* args = stackalloc long[3] { Version | (2L << 32), (long)opt, 0 };
+            var o = new List<string> { "-Djava.class.path=" + cp, "-Xrs" };
+            // The web-site stand-in's proxy (http_proxy) for the JVM's own HTTP, as for .NET's.
+            if (Uri.TryCreate(Environment.GetEnvironmentVariable("http_proxy"), UriKind.Absolute, out var proxy))
+                o.AddRange(new[] { "-Dhttp.proxyHost=" + proxy.Host, "-Dhttp.proxyPort=" + proxy.Port });
+            IntPtr* opt = stackalloc IntPtr[2 * o.Count];
+            for (int i = 0; i < o.Count; i++)
+                (opt[2 * i], opt[2 * i + 1]) = (Marshal.StringToCoTaskMemUTF8(o[i]), IntPtr.Zero);
+            long* args = stackalloc long[3] { Version | ((long)o.Count << 32), (long)opt, 0 };
             IntPtr v, e;
             int r = ((delegate* unmanaged<IntPtr*, IntPtr*, long*, int>)NativeLibrary.GetExport(lib, "JNI_CreateJavaVM"))(&v, &e, args);
             if (r != 0)

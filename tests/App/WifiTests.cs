@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Android.Host;
+using BelvaLor;
+using FenriBex.Activities;
+using ValsaVia;
+using ValsaVia.Models;
+using Xunit;
+
+namespace FenriBex.Tests.App
+{
+    // The app on the stand-in host finding the speaker stand-in over Wi-Fi (NSD from SDK 24, MDnsManager below) and controlling it over TCP.
+    [Collection("BelvaLor statics")]
+    public sealed class WifiTests : IDisposable
+    {
+        readonly string data = Path.Combine(Path.GetTempPath(), "wifi-" + Guid.NewGuid().ToString("N"));
+        readonly StringBuilder seen = new StringBuilder();
+        readonly List<StandIn> speakers = new List<StandIn>();
+
+        public WifiTests()
+        {
+            Device.DataDir = data;
+            Device.Network = false;
+            ReachabilityHelper.Reachability = null;
+        }
+
+        public void Dispose()
+        {
+            Device.Stop();
+            Device.SdkInt = 24;
+            speakers.ForEach(s => s.Dispose());
+            if (Directory.Exists(data))
+                Directory.Delete(data, true);
+        }
+
+        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
+
+        static string Str(int id) => OnUi(() => Device.App.GetString(id));
+
+        StandIn Speaker(string name, params (string, string)[] env)
+        {
+            var s = StandIn.Speaker(env.Append(("SPEAKER_NAME", name)).ToArray());
+            speakers.Add(s);
+            return s;
+        }
+
+        void Stop(StandIn speaker)
+        {
+            speakers.Remove(speaker);
+            speaker.Dispose();
+        }
+
+        static string FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            var port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port.ToString();
+        }
+
+        // Waits until the screen shows the text (or, with absent, no longer shows it; with ever, has shown it); every screen seen is kept.
+        void Expect(string text, bool absent = false, int seconds = 15, bool ever = false)
+        {
+            var end = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                Assert.Null(Device.Crash);
+                var s = Screen.Render();
+                seen.AppendLine(s);
+                if ((ever ? seen.ToString() : s).Contains(text) != absent)
+                    return;
+                if (DateTime.UtcNow > end)
+                    throw new TimeoutException((absent ? "still \"" : "no \"") + text + "\" in:\n" + seen);
+                Thread.Sleep(100);
+            }
+        }
+
+        void Do(string command) => seen.AppendLine(Screen.Execute(command));
+
+        List<ISpeaker> Listed => OnUi(() => ((SpeakerOverviewViewModel)typeof(MainActivity).GetField("_viewModel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Device.Top)).Speakers.ToList());
+
+        [Fact]
+        public void NsdListsTheSpeakerByNameWithItsModelUntilItStops()
+        {
+            var speaker = Speaker("Lounge", ("SPEAKER_MODEL", "Stockholm"));
+            Device.Start(typeof(MainActivity));
+            Expect("SpeakerButton \"Lounge\" (tap)");
+            Assert.DoesNotContain("\"Demo\"", Screen.Render());
+            Assert.Contains("\"" + Str(Resource.String.SpeakerListAvailable) + "\"", Screen.Render());
+            var listed = Assert.Single(Listed);
+            Assert.Equal(("Lounge", SpeakerModel.DORBEVEX02, "127.0.0.1"), (listed.Name, listed.Model, listed.Address));
+
+            Stop(speaker);
+            Thread.Sleep(1000); // mDNS keeps a record for a second after its goodbye
+            Do("tap mainRefreshIcon");
+            Expect("hud: spinner", absent: true, seconds: 8);
+            Assert.Contains("SpeakerButton \"Demo\"", Screen.Render());
+            Assert.Empty(Listed);
+        }
+
+        [Fact]
+        public void MDnsBelowSdk24MarksASpeakerWhosePortDoesNotAnswerOccupiedUntilItStops()
+        {
+            Device.SdkInt = 23;
+            var speaker = Speaker("Attic", ("SPEAKER_PORT", FreePort()), ("SPEAKER_BT_PORT", FreePort()), ("SPEAKER_MODEL", "Oslo"));
+            Device.Start(typeof(MainActivity));
+            Expect("SpeakerButton \"Attic / " + Str(Resource.String.speaker_status_occupied) + "\" (tap)");
+            Assert.DoesNotContain("\"Demo\"", Screen.Render());
+            Assert.Equal(SpeakerModel.DORBEVEX06, Assert.Single(Listed).Model);
+
+            Stop(speaker);
+            Do("tap mainRefreshIcon");
+            Expect("hud: spinner", absent: true, seconds: 8);
+            Assert.Contains("SpeakerButton \"Demo\"", Screen.Render());
+        }
+
+        // Found through MDnsManager (its port answers, so not occupied), then controlled over TCP through several screens.
+        [Fact]
+        public void ControlScreensChangeTheSpeakerOverTcp()
+        {
+            Device.SdkInt = 23;
+            var speaker = Speaker("Den");
+            Device.Start(typeof(MainActivity));
+            Expect("SpeakerButton \"Den\" (tap)");
+            Do("tap Den");
+            Expect("seekBarVolume SeekBar 15/32");
+            Assert.Contains("main_image ImageView image=dorbevex120", Screen.Render());
+            Do("seek seekBarVolume 9");
+            Do("seek SeekBarDimming 40");
+            speaker.WaitFor("state dimming=");
+
+            Do("menu menu_itemSettings");
+            Expect("activity_settings_settings_button");
+            Do("tap activity_settings_settings_button");
+            Expect("startup_volume_value DorbevexTextView \"47 %\"");
+            Do("tap btn_name");
+            var field = Regex.Match(Screen.Render(), @"#(\d+) - EditText").Groups[1].Value;
+            Do("type #" + field + " Study");
+            Do("button Set");
+            speaker.WaitFor("state name=Study");
+            Do("tap btn_startupvol");
+            Do("seek VolumeSeekbar_Seekbar 20");
+            Do("tap VolumeSeekbar_DoneButton");
+            speaker.WaitFor("state startupVolume=20");
+
+            Do("back");
+            Do("tap activity_settings_info_button");
+            Expect("info_startvolume_value_text TextView \"" + VolumeHelper.StartupVolumeAsPercent(20) + " %\"");
+            Assert.Contains("info_lightdimming_value_text TextView \"40 %\"", Screen.Render());
+            Assert.Contains("volume_bar SeekBar 9/32", Screen.Render());
+            Assert.Contains("wifi state volume=9", speaker.Log);
+        }
+
+        // Opening a speaker that stopped after it was listed, and changing a value on a speaker that stops while open.
+        [Fact]
+        public void SpeakerThatStoppedTakesTheErrorPath()
+        {
+            var speaker = Speaker("Porch");
+            Device.Start(typeof(MainActivity));
+            Expect("SpeakerButton \"Porch\" (tap)");
+            Stop(speaker);
+            Do("tap Porch");
+            Expect("new toast \"" + Str(Resource.String.multi_request_error) + "\"", ever: true);
+            Expect("SpeakerButton \"Demo\"");
+            Assert.IsType<MainActivity>(Device.Top);
+
+            var again = Speaker("Porch");
+            Do("tap mainRefreshIcon");
+            Expect("SpeakerButton \"Porch\" (tap)");
+            Do("tap Porch");
+            Expect("seekBarVolume SeekBar 15/32");
+            Stop(again);
+            Do("seek SeekBarDimming 30");
+            Expect("hud:", absent: true);
+            Assert.IsType<SpeakerActivity>(Device.Top);
+            Do("menu menu_itemSettings");
+            Expect("new hud error \"" + Str(Resource.String.multi_request_error) + "\"", ever: true);
+        }
+    }
+}
