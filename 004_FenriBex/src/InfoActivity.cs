@@ -72,7 +72,7 @@ namespace FenriBex
                     if (_tuning != null)
                     {
                         _viewModel.CurrentTuningId = _tuning.TuningId;
-                        SetupTuningText(_viewModel.CurrentTuning.Name);
+                        SetupTuningText(_viewModel.CurrentTuning?.Name);
                     }
                 }
                 else if (e.PropertyName.Equals("Placements"))
@@ -81,7 +81,7 @@ namespace FenriBex
                         return;
 
                     _viewModel.CurrentPlacementId = _placement.PlacementId;
-                    SetupPlacementText(_viewModel.CurrentPlacement.Name);              
+                    SetupPlacementText(_viewModel.CurrentPlacement?.Name);              
                 }
                 return;
             };

@@ -42,6 +42,7 @@ namespace FenriBex
         private SettingsViewModel _viewModel;
         private VolumeBarHelper _volumeBarHelper;
         private AnimatedSeekbarPicker _animatedSeekbarPicker;
+        private bool _showingIdleTimeout;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -82,6 +83,8 @@ namespace FenriBex
             _animatedSeekbarPicker.ShouldEnableClickListeners += (s, e) => EnableButtonClickListeners();
             _animatedSeekbarPicker.ValueSelected += async (s, e) =>
             {
+                if (_showingIdleTimeout)
+                    return;
                 var args = (AnimatedSeekbarPicker.ValueSetEventArgs)e;
                 // The label changes right away, before the request is sent, and stays as it is
                 // even if the request fails.
@@ -275,9 +278,11 @@ namespace FenriBex
 
                 SetAutosleepLabel(AutopowerOffHelper.AutosleepToLabel(timeout.IdleOffTimeout));
                 // The speaker reports minutes, but the picker takes a seekbar step, so the value
-                // is converted before SetValue.
+                // is converted before SetValue. The ValueSelected that SetValue raises sends nothing.
                 var seekbarProgress = AutopowerOffHelper.ConvertMinutesToSeekbarProgress(timeout.IdleOffTimeout);
+                _showingIdleTimeout = true;
                 _animatedSeekbarPicker.SetValue(seekbarProgress);
+                _showingIdleTimeout = false;
             });
         }
     }

@@ -207,12 +207,15 @@ namespace FenriBex
 
                 // Checked states are set before the handlers are attached, so loading the current
                 // values sends nothing back to the speaker.
-                analog.Checked = enabledSources.IsAnalogEnabled;
-                bt.Checked = enabledSources.IsBluetoothEnabled;
-                optical.Checked = enabledSources.IsOpticalEnabled;
-                usb.Checked = enabledSources.IsUsbEnabled;
-                wifidir.Checked = enabledSources.IsWifiDirectEnabled;
-                wifi.Checked = enabledSources.IsWifiEnabled;
+                if (enabledSources != null)
+                {
+                    analog.Checked = enabledSources.IsAnalogEnabled;
+                    bt.Checked = enabledSources.IsBluetoothEnabled;
+                    optical.Checked = enabledSources.IsOpticalEnabled;
+                    usb.Checked = enabledSources.IsUsbEnabled;
+                    wifidir.Checked = enabledSources.IsWifiDirectEnabled;
+                    wifi.Checked = enabledSources.IsWifiEnabled;
+                }
 
                 // Each toggle sends only its own source's new state to the speaker.
                 analog.CheckedChange += async (sender, e) =>

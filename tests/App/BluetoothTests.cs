@@ -168,6 +168,24 @@ namespace FenriBex.Tests.App
         }
 
         [Fact]
+        public void HiddenSpeakersStayHiddenAfterARestart()
+        {
+            Device.BtDevices += ";4C:F0:2E:00:00:04|Bergen|none|";
+            StartMain();
+            Expect("SpeakerButton \"Bergen / Unknown\"");
+            foreach (var name in new[] { "Oslo", "Bergen" })
+            {
+                Do("tap " + name + " / Unknown");
+                Do("pick 2");
+            }
+            Device.Start(typeof(MainActivity));
+            Expect("SpeakerButton \"Helsinki\"");
+            Screen.Settle(3000);
+            Assert.DoesNotContain("Oslo", Screen.Render());
+            Assert.DoesNotContain("Bergen", Screen.Render());
+        }
+
+        [Fact]
         public void ControlGoesOverBluetoothAndSettingsSetAutoPowerOffAndUnpair()
         {
             StartMain();
@@ -182,6 +200,7 @@ namespace FenriBex.Tests.App
             Do("seek VolumeSeekbar_Seekbar 10");
             Do("tap VolumeSeekbar_DoneButton");
             Sent("bt state idleTimeout=15");
+            Assert.DoesNotContain("idleTimeout=30", speaker.Log);
             Do("tap activity_settings_unpair_button");
             Do("button positive");
             Sent("bt state paired=false");

@@ -11,6 +11,7 @@ using AndroidHUD;
 using BelvaLor;
 using FenriBex.Activities;
 using FenriBex.Models;
+using Newtonsoft.Json.Linq;
 using ValsaVia;
 using ValsaVia.Helpers;
 using ValsaVia.Models;
@@ -170,6 +171,24 @@ namespace FenriBex.Tests.App
             Do("back");
             Do("tap activity_settings_settings_button");
             WaitFor(() => Device.Top is SettingsSettingsActivity);
+        }
+
+        [Fact]
+        public void ControlAndInfoLeaveTheNamesEmptyWhenTheCatalogueHasNoTuningsOrPlacements()
+        {
+            var name = BaseFetcher.CacheFileName(new Uri("http://speaker-vendor.example/APP/models.json"));
+            var json = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "HLFetcher", name)));
+            json["tuningValuesDORBEVEX01"] = json["placementValuesDORBEVEX01"] = new JArray();
+            Directory.CreateDirectory(Path.Combine(data, "files"));
+            File.WriteAllText(Path.Combine(data, "files", name), json.ToString());
+            Demo();
+            Do("menukey");
+            WaitFor(() => Device.Top is SettingsActivity);
+            Quiet();
+            Do("tap activity_settings_info_button");
+            WaitFor(() => Device.Top is InfoActivity && Text(Resource.Id.info_firmware_text) != "");
+            Quiet();
+            Assert.Equal(("", ""), (Text(Resource.Id.info_tuning_value_text), Text(Resource.Id.info_placement_value_text)));
         }
 
         [Fact]

@@ -184,6 +184,12 @@ namespace FenriBex.Tests.App
             Assert.IsType<SpeakerActivity>(Device.Top);
             Do("menu menu_itemSettings");
             Expect("new hud error \"" + Str(Resource.String.multi_request_error) + "\"", ever: true);
+            Do("tap activity_settings_settings_button");
+            Expect("btn_enablechannel TextView");
+            Do("tap btn_enablechannel");
+            Expect("hud: error \"" + Str(Resource.String.multi_request_error) + "\"");
+            Screen.Settle();
+            Assert.Null(Device.Crash);
         }
     }
 }

@@ -208,9 +208,9 @@ namespace FenriBex.Activities
                 if (null != placement)
                 {
                     _viewModel.CurrentPlacementId = placement.PlacementId;
-                    // Unlike tuning, the placement is not null-checked, so an unknown placement id
-                    // throws here.
-                    SetupPlacementText(_viewModel.CurrentPlacement.Name);
+                    // As with tuning, the name is only shown when a placement is found.
+                    if (null != _viewModel.CurrentPlacement)
+                        SetupPlacementText(_viewModel.CurrentPlacement.Name);
                 }
 
                 // Current source

@@ -35,9 +35,9 @@ namespace FenriBex.Helpers
 
         public static void HideSpeaker(Context context, ISpeaker speaker)
         {
-            // The set returned by the preferences must not be changed in place per Android rules;
-            // here it is changed and written back, which can leave the stored set unchanged.
-            var res = GetPreferences(context).GetStringSet(KeyHiddenSpeakers, new List<string>());
+            // The set returned by the preferences must not be changed in place per Android rules,
+            // so a copy is changed and written back.
+            var res = new List<string>(GetPreferences(context).GetStringSet(KeyHiddenSpeakers, new List<string>()));
             // Speakers are hidden by address, so a duplicate address adds nothing and a speaker
             // reappearing with a new address is shown again.
             res.Add(speaker.Address);

@@ -141,6 +141,7 @@ namespace Android.Host
             TakeNews();
             services.Clear();
             Receivers.Clear();
+            Prefs.all.Clear();
             Ui = new Looper();
             App = new Application();
             var start = new Intent(App, activity).AddFlags(ActivityFlags.NewTask);
@@ -392,11 +393,11 @@ namespace Android.Host
             : new[] { "Android.Widget.", "Android.Views.", "Android.Webkit." }.Select(p => typeof(View).Assembly.GetType(p + name)).FirstOrDefault(t => t != null && !t.IsAbstract);
     }
 
-    // SharedPreferences kept in memory and written to <data folder>/shared_prefs/<name>.xml on Commit when a value changed.
+    // SharedPreferences kept in memory and written to <data folder>/shared_prefs/<name>.xml on Commit when a value changed; read again at each start.
     // GetStringSet returns the stored set itself, and a put of an equal set is not a change, as on Android.
     internal sealed class Prefs : Java.Lang.Object, ISharedPreferences
     {
-        static readonly ConcurrentDictionary<string, Prefs> all = new ConcurrentDictionary<string, Prefs>();
+        internal static readonly ConcurrentDictionary<string, Prefs> all = new ConcurrentDictionary<string, Prefs>();
         readonly Dictionary<string, object> map = new Dictionary<string, object>();
         readonly string file;
 

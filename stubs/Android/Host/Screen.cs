@@ -192,7 +192,8 @@ namespace Android.Host
                     Line(sb, v, "    ");
                 sb.AppendLine("    buttons: " + string.Join(", ", d.Buttons.Where(x => x.Text != null).Select(x => "\"" + x.Text + "\"")));
             }
-            if (AndHUD.Shared.CurrentDialog?.IsShowing == true)
+            // As on Android, an activity's HUD is seen only while that activity is on top.
+            if (AndHUD.Shared.CurrentDialog?.IsShowing == true && (AndHUD.Shared.Context as Activity ?? top) == top)
                 sb.AppendLine("  hud: " + AndHUD.Shared.Kind + " \"" + AndHUD.Shared.Text + "\"");
             foreach (var n in Device.TakeNews())
                 sb.AppendLine("  new " + n);

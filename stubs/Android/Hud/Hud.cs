@@ -16,21 +16,23 @@ namespace AndroidHUD
 
         public Dialog CurrentDialog { get; private set; }
         internal string Kind, Text;
+        internal Context Context;
 
         public void Show(Context context, string status = null, int progress = -1, MaskType maskType = MaskType.Black, TimeSpan? timeout = null, Action clickCallback = null, bool centered = true, Action cancelCallback = null) =>
-            Open("spinner", status, timeout);
+            Open(context, "spinner", status, timeout);
 
         public void ShowSuccess(Context context, string status = null, MaskType maskType = MaskType.Black, TimeSpan? timeout = null, Action clickCallback = null, Action cancelCallback = null) =>
-            Open("success", status, timeout);
+            Open(context, "success", status, timeout);
 
         public void ShowError(Context context, string status = null, MaskType maskType = MaskType.Black, TimeSpan? timeout = null, Action clickCallback = null, Action cancelCallback = null) =>
-            Open("error", status, timeout);
+            Open(context, "error", status, timeout);
 
         public void Dismiss(Context context = null) => CurrentDialog?.Dismiss();
 
         // One HUD at a time: a new message replaces the one showing; a timeout closes it later.
-        void Open(string kind, string status, TimeSpan? timeout)
+        void Open(Context context, string kind, string status, TimeSpan? timeout)
         {
+            Context = context;
             if (CurrentDialog?.IsShowing != true)
                 CurrentDialog = new Dialog();
             var dialog = CurrentDialog;
