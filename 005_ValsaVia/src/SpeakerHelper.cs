@@ -25,13 +25,14 @@ namespace ValsaVia
         }
 
         /// <summary>
-        /// Only DORBEVEX01, 02 and 03 allow a source to be turned off; any other model returns
-        /// false.
+        /// Only DORBEVEX01 (and the demo speaker, Infineon), 02 and 03 allow a source to be turned
+        /// off; any other model returns false.
         /// </summary>
         public static bool CanDisableSource(this SpeakerModel model)
         {
             switch (model)
             {
+                case SpeakerModel.Infineon:
                 case SpeakerModel.DORBEVEX01:
                     return true;
                 case SpeakerModel.DORBEVEX02:

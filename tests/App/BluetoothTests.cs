@@ -1,14 +1,8 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using Android.Host;
-using BelvaLor;
 using FenriBex.Activities;
 using ValsaVia;
 using ValsaVia.Models;
@@ -18,47 +12,26 @@ namespace FenriBex.Tests.App
 {
     // The app on the stand-in host with the speaker stand-in as a Bluetooth speaker: Helsinki bonded, Oslo not, both on its Bluetooth port.
     // Its MAC lies outside the maker's prefix, so Wi-Fi discovery passes it by.
-    [Collection("BelvaLor statics")]
-    public sealed class BluetoothTests : IDisposable
+    public sealed class BluetoothTests : AppTest
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "bt-" + Guid.NewGuid().ToString("N"));
         readonly StringBuilder seen = new StringBuilder();
         int mark;
         readonly StandIn speaker;
 
-        public BluetoothTests()
+        public BluetoothTests() : base("bt")
         {
-            Device.DataDir = data;
-            Device.Network = false;
-            ReachabilityHelper.Reachability = null;
             var bt = FreePort();
             speaker = StandIn.Speaker(("SPEAKER_MODEL", "DORBEVEX040"), ("SPEAKER_NAME", "Helsinki"), ("SPEAKER_MAC", "00:11:22:33:44:55"),
                 ("SPEAKER_PORT", FreePort().ToString()), ("SPEAKER_BT_PORT", bt.ToString()));
             Device.BtDevices = $"4C:F0:2E:00:00:01|Helsinki|bonded|127.0.0.1:{bt};4C:F0:2E:00:00:02|Oslo|none|127.0.0.1:{bt};00:22:33:00:00:03|Phone|bonded|";
         }
 
-        public void Dispose()
+        protected override void Reset()
         {
-            Device.Stop();
             Device.BtDevices = "";
             Device.BtOn = true;
             speaker.Dispose();
-            if (Directory.Exists(data))
-                Directory.Delete(data, true);
         }
-
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            var port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
-
-        static string Str(int id) => OnUi(() => Device.App.GetString(id));
 
         // Waits until the screen has shown the text since the last command; every screen seen is kept, with its toasts.
         void Expect(string text)
@@ -89,8 +62,6 @@ namespace FenriBex.Tests.App
             try { speaker.WaitFor(text, 10); }
             catch (TimeoutException e) { throw new TimeoutException(e.Message + "\n" + seen); }
         }
-
-        List<ISpeaker> Listed => OnUi(() => ((SpeakerOverviewViewModel)typeof(MainActivity).GetField("_viewModel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Device.Top)).Speakers.ToList());
 
         void StartMain()
         {

@@ -20,38 +20,9 @@ using Xunit;
 namespace FenriBex.Tests.App
 {
     // The screens behind the Demo speaker, driven as on the console; DemoSocket answers and keeps the state.
-    [Collection("BelvaLor statics")]
-    public sealed class DemoJobsTests : IDisposable
+    public sealed class DemoJobsTests : AppTest
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "demo-" + Guid.NewGuid().ToString("N"));
-
-        public DemoJobsTests()
-        {
-            Device.DataDir = data;
-            Device.Network = false;
-            ReachabilityHelper.Reachability = null;
-        }
-
-        public void Dispose()
-        {
-            Device.Stop();
-            if (Directory.Exists(data))
-                Directory.Delete(data, true);
-        }
-
-        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
-
-        static void WaitFor(Func<bool> condition)
-        {
-            var end = DateTime.UtcNow.AddSeconds(20);
-            while (!OnUi(condition))
-            {
-                Assert.Null(Device.Crash);
-                if (DateTime.UtcNow > end)
-                    throw new TimeoutException(Screen.Render());
-                Thread.Sleep(50);
-            }
-        }
+        public DemoJobsTests() : base("demo") { }
 
         // Until no request has shown its spinner for a while (requests on one socket must not overlap).
         static void Quiet()
@@ -76,7 +47,7 @@ namespace FenriBex.Tests.App
 
         static T View<T>(int id) where T : View => OnUi(() => Device.Top.FindViewById<T>(id));
 
-        static string Text(int id) => View<TextView>(id).Text;
+        static new string Text(int id) => View<TextView>(id).Text;
 
         static int Progress(int id) => View<SeekBar>(id).Progress;
 
@@ -176,8 +147,8 @@ namespace FenriBex.Tests.App
         [Fact]
         public void ControlAndInfoLeaveTheNamesEmptyWhenTheCatalogueHasNoTuningsOrPlacements()
         {
-            var name = BaseFetcher.CacheFileName(new Uri("http://speaker-vendor.example/APP/models.json"));
-            var json = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "HLFetcher", name)));
+            var name = BaseFetcher.CacheFileName(ModelsUrl);
+            var json = JObject.Parse(Asset);
             json["tuningValuesDORBEVEX01"] = json["placementValuesDORBEVEX01"] = new JArray();
             Directory.CreateDirectory(Path.Combine(data, "files"));
             File.WriteAllText(Path.Combine(data, "files", name), json.ToString());

@@ -1,7 +1,5 @@
-using System;
 using System.ComponentModel;
 using System.IO;
-using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Host;
@@ -17,43 +15,9 @@ using Xunit;
 namespace FenriBex.Tests.App
 {
     // The app on the stand-in host, offline, each test with its own data folder.
-    [Collection("BelvaLor statics")]
-    public sealed class HostTests : IDisposable
+    public sealed class HostTests : AppTest
     {
-        static readonly Uri ModelsUrl = new Uri("http://speaker-vendor.example/APP/models.json");
-        readonly string data = Path.Combine(Path.GetTempPath(), "host-" + Guid.NewGuid().ToString("N"));
-
-        public HostTests()
-        {
-            Device.DataDir = data;
-            Device.Network = false;
-            ReachabilityHelper.Reachability = null;
-        }
-
-        public void Dispose()
-        {
-            Device.Stop();
-            if (Directory.Exists(data))
-                Directory.Delete(data, true);
-        }
-
-        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
-
-        static void WaitFor(Func<bool> condition)
-        {
-            var end = DateTime.UtcNow.AddSeconds(20);
-            while (!OnUi(condition))
-            {
-                Assert.Null(Device.Crash);
-                if (DateTime.UtcNow > end)
-                    throw new TimeoutException(Screen.Render());
-                Thread.Sleep(50);
-            }
-        }
-
-        static string Text(int id) => OnUi(() => Device.Top.FindViewById<TextView>(id).Text);
-
-        static string Asset => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "HLFetcher", BaseFetcher.CacheFileName(ModelsUrl)));
+        public HostTests() : base("host") { }
 
         void StartMain()
         {

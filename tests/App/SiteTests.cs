@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Android.Host;
 using Android.Widget;
 using BelvaLor;
@@ -19,47 +17,24 @@ using Xunit;
 namespace FenriBex.Tests.App
 {
     // The app on the host with the web-site stand-in as its proxy (and the speaker stand-in where the job needs one).
-    [Collection("BelvaLor statics")]
-    public sealed class SiteTests : IDisposable
+    public sealed class SiteTests : AppTest
     {
         static readonly string Www = Path.Combine(StandIn.Root, "stubs", "site", "www");
-        readonly string data = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
         readonly int port;
 
-        public SiteTests()
+        public SiteTests() : base("site", network: true)
         {
-            Device.DataDir = data;
-            Device.Network = true;
-            ReachabilityHelper.Reachability = null;
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            port = FreePort();
             SiteProxy.Address = new Uri("http://127.0.0.1:" + port);
         }
 
-        public void Dispose()
-        {
-            Device.Stop();
-            SiteProxy.Address = null;
-            if (Directory.Exists(data))
-                Directory.Delete(data, true);
-        }
+        protected override void Reset() => SiteProxy.Address = null;
 
         StandIn Site(string root = null) => StandIn.Site(("SITE_PORT", port.ToString()), ("SITE_ROOT", root ?? Www), ("SITE_STDIN", "1"));
 
-        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
-
-        static string WaitFor(Func<bool> condition, int seconds = 20)
+        static new string WaitFor(Func<bool> condition)
         {
-            var end = DateTime.UtcNow.AddSeconds(seconds);
-            while (!OnUi(condition))
-            {
-                Assert.Null(Device.Crash);
-                if (DateTime.UtcNow > end)
-                    throw new TimeoutException(Screen.Render());
-                Thread.Sleep(50);
-            }
+            AppTest.WaitFor(condition);
             return Screen.Render();
         }
 
@@ -150,9 +125,8 @@ namespace FenriBex.Tests.App
         [Fact]
         public void CatalogueComesFromTheSiteIntoTheCacheAndTheCacheOrBundleServesWhenItIsDown()
         {
-            var url = new Uri("http://speaker-vendor.example/APP/models.json");
-            string cache = Path.Combine(data, "files", BaseFetcher.CacheFileName(url)), root = Path.Combine(data, "www");
-            var bundled = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "HLFetcher", BaseFetcher.CacheFileName(url)));
+            string cache = Path.Combine(data, "files", BaseFetcher.CacheFileName(ModelsUrl)), root = Path.Combine(data, "www");
+            var bundled = Asset;
             var first = ModelsJsonHelper.GetTunings(ModelsJsonHelper.ParseToModels(bundled), SpeakerModel.DORBEVEX01, LocaleHelper.DorbevexLocale.En)[0].Name;
             var online = bundled.Replace(first, "Site tuning");
             Directory.CreateDirectory(Path.Combine(root, "speaker-vendor.example/APP"));
@@ -175,7 +149,7 @@ namespace FenriBex.Tests.App
             if (!(Device.Top is MainActivity))
                 Screen.Execute("up");
             Tap("Demo", () => Device.Top is SpeakerActivity a && a.FindViewById<SeekBar>(Resource.Id.seekBarVolume).Progress != 0 && !Screen.Render().Contains("hud: spinner"));
-            return OnUi(() => Device.Top.FindViewById<TextView>(Resource.Id.TextViewTuning).Text);
+            return Text(Resource.Id.TextViewTuning);
         }
     }
 

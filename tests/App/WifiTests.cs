@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.Host;
-using BelvaLor;
 using FenriBex.Activities;
 using ValsaVia;
 using ValsaVia.Models;
@@ -18,32 +13,18 @@ using Xunit;
 namespace FenriBex.Tests.App
 {
     // The app on the stand-in host finding the speaker stand-in over Wi-Fi (NSD from SDK 24, MDnsManager below) and controlling it over TCP.
-    [Collection("BelvaLor statics")]
-    public sealed class WifiTests : IDisposable
+    public sealed class WifiTests : AppTest
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "wifi-" + Guid.NewGuid().ToString("N"));
         readonly StringBuilder seen = new StringBuilder();
         readonly List<StandIn> speakers = new List<StandIn>();
 
-        public WifiTests()
-        {
-            Device.DataDir = data;
-            Device.Network = false;
-            ReachabilityHelper.Reachability = null;
-        }
+        public WifiTests() : base("wifi") { }
 
-        public void Dispose()
+        protected override void Reset()
         {
-            Device.Stop();
             Device.SdkInt = 24;
             speakers.ForEach(s => s.Dispose());
-            if (Directory.Exists(data))
-                Directory.Delete(data, true);
         }
-
-        static T OnUi<T>(Func<T> f) => Device.Ui.Send(f);
-
-        static string Str(int id) => OnUi(() => Device.App.GetString(id));
 
         StandIn Speaker(string name, params (string, string)[] env)
         {
@@ -56,15 +37,6 @@ namespace FenriBex.Tests.App
         {
             speakers.Remove(speaker);
             speaker.Dispose();
-        }
-
-        static string FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            var port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port.ToString();
         }
 
         // Waits until the screen shows the text (or, with absent, no longer shows it; with ever, has shown it); every screen seen is kept.
@@ -85,8 +57,6 @@ namespace FenriBex.Tests.App
         }
 
         void Do(string command) => seen.AppendLine(Screen.Execute(command));
-
-        List<ISpeaker> Listed => OnUi(() => ((SpeakerOverviewViewModel)typeof(MainActivity).GetField("_viewModel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Device.Top)).Speakers.ToList());
 
         [Fact]
         public void NsdListsTheSpeakerByNameWithItsModelUntilItStops()
@@ -111,7 +81,7 @@ namespace FenriBex.Tests.App
         public void MDnsBelowSdk24MarksASpeakerWhosePortDoesNotAnswerOccupiedUntilItStops()
         {
             Device.SdkInt = 23;
-            var speaker = Speaker("Attic", ("SPEAKER_PORT", FreePort()), ("SPEAKER_BT_PORT", FreePort()), ("SPEAKER_MODEL", "Oslo"));
+            var speaker = Speaker("Attic", ("SPEAKER_PORT", FreePort().ToString()), ("SPEAKER_BT_PORT", FreePort().ToString()), ("SPEAKER_MODEL", "Oslo"));
             Device.Start(typeof(MainActivity));
             Expect("SpeakerButton \"Attic / " + Str(Resource.String.speaker_status_occupied) + "\" (tap)");
             Assert.DoesNotContain("\"Demo\"", Screen.Render());

@@ -103,11 +103,13 @@ namespace ValsaVia.Helpers
         {
             if (models != null && models.Models != null)
             {
+                // The demo speaker (Infineon) takes DORBEVEX01's entry, as its tunings and placements do.
+                var wanted = speakermodel == SpeakerModel.Infineon ? SpeakerModel.DORBEVEX01 : speakermodel;
                 foreach (var model in models.Models)
                 {
                     // The first entry whose name prefix maps to the requested model and that has
                     // capabilities wins; later duplicates are ignored.
-                    if (SpeakerHelper.SpeakerModelFromString(model.NamePrefix) == speakermodel && model.Capabilities != null)
+                    if (SpeakerHelper.SpeakerModelFromString(model.NamePrefix) == wanted && model.Capabilities != null)
                     {
                         return model.Capabilities;
                     }
