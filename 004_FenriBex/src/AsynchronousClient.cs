@@ -24,18 +24,21 @@ namespace FenriBex
             // buffer starts large and grows when the declared length needs more.
             var buffer = new byte[8192];
             var got = 0;
-            while (got < 2 || got < 2 + ((buffer[0] << 8) | buffer[1]))
+            while (got < 2 || got < Total(buffer))
             {
-                if (got >= 2 && buffer.Length < 2 + ((buffer[0] << 8) | buffer[1]))
-                    Array.Resize(ref buffer, 2 + ((buffer[0] << 8) | buffer[1]) + 4096);
+                if (got >= 2 && buffer.Length < Total(buffer))
+                    Array.Resize(ref buffer, Total(buffer) + 4096);
                 var n = socket.EndReceive(socket.BeginReceive(buffer, got, buffer.Length - got, SocketFlags.None, done, null));
                 if (n <= 0)
                     throw new SpeakerException();
                 got += n;
             }
 
-            var length = Math.Max(0, 2 + ((buffer[0] << 8) | buffer[1]) - HEADER);
+            var length = Math.Max(0, Total(buffer) - HEADER);
             return Encoding.UTF8.GetString(buffer, HEADER, length).TrimStart('\x01');
         }
+
+        // The whole packet's size: the 2-byte big-endian length and what it counts.
+        static int Total(byte[] buffer) => 2 + ((buffer[0] << 8) | buffer[1]);
     }
 }

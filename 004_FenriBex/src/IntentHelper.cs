@@ -83,13 +83,13 @@ namespace FenriBex
         /// </summary>
         public static void StartTuningActivity(Activity activity, ParcelableSpeaker speaker, int index)
         {
-            var intent = new Intent(activity, typeof(TuningActivity)).PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
+            var intent = SpeakerIntent(activity, typeof(TuningActivity), speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
             activity.StartActivityForResult(intent, SpeakerActivity.REQUESTCODE_TUNING);
         }
 
         public static void StartPlacementActivity(Activity activity, ParcelableSpeaker speaker, int index)
         {
-            var intent = new Intent(activity, typeof(PlacementActivity)).PutExtra(EXTRA_SPEAKER, speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
+            var intent = SpeakerIntent(activity, typeof(PlacementActivity), speaker).PutExtra(SingleChoiceListActivity.EXTRA_CURRENTID, index);
             activity.StartActivityForResult(intent, SpeakerActivity.REQUESTCODE_PLACEMENT);
         }
 

@@ -47,8 +47,6 @@ namespace FenriBex.Tests.App
 
         static T View<T>(int id) where T : View => OnUi(() => Device.Top.FindViewById<T>(id));
 
-        static new string Text(int id) => View<TextView>(id).Text;
-
         static int Progress(int id) => View<SeekBar>(id).Progress;
 
         static bool Shown(int id) => View<View>(id).Visibility == ViewStates.Visible;

@@ -51,12 +51,12 @@ namespace FenriBex.Tests.App
         }
 
         // What MainActivity's button for the speaker stand-in does once discovery has found it.
-        static string OpenControl(StandIn site)
+        static void OpenControl(StandIn site)
         {
             var kitchen = new ParcelableSpeaker("Kitchen", "", "127.0.0.1", SpeakerHelper.SpeakerModelFromString("DORBEVEX010"), SpeakerConnectionType.Wifi);
             OnUi(() => { IntentHelper.StartSpeakerActivity(Device.Top, kitchen); return 0; });
             site?.WaitFor("firmware.json -> 200");
-            return WaitFor(() => Device.Top is SpeakerActivity a && a.FindViewById<SeekBar>(Resource.Id.seekBarVolume).Progress != 0 && !Screen.Render().Contains("hud: spinner"));
+            WaitFor(() => Device.Top is SpeakerActivity a && a.FindViewById<SeekBar>(Resource.Id.seekBarVolume).Progress != 0 && !Screen.Render().Contains("hud: spinner"));
         }
 
         [Fact]

@@ -61,12 +61,10 @@ namespace Android.App
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
-        protected virtual void OnRestart() { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
 
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
@@ -129,14 +127,10 @@ namespace Android.App
             Now = State.Created;
         }
 
-        internal void NewIntent(Intent intent) => OnNewIntent(intent);
-
         internal virtual void Start()
         {
             if (Now != State.Created && Now != State.Stopped)
                 return;
-            if (Now == State.Stopped)
-                OnRestart();
             OnStart();
             Now = State.Started;
         }

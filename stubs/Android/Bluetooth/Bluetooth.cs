@@ -94,7 +94,7 @@ namespace Android.Bluetooth
 
     public class BluetoothClass : Java.Lang.Object
     {
-        public DeviceClass DeviceClass { get; internal set; } = DeviceClass.AudioVideoLoudspeaker;
+        public DeviceClass DeviceClass { get; } = DeviceClass.AudioVideoLoudspeaker;
     }
 
     public class BluetoothDevice : Java.Lang.Object, IParcelable

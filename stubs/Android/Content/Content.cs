@@ -80,12 +80,10 @@ namespace Android.Content
         public string Action { get; private set; }
         public ActivityFlags Flags { get; private set; }
         internal Type Component;
-        internal string ClassName;
 
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
-        public Intent SetClassName(Context packageContext, string className) { ClassName = className; return this; }
         public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
@@ -97,7 +95,7 @@ namespace Android.Content
         // What the started activity receives: a copy whose parcelables went through a Parcel and their CREATOR.
         internal Intent Deliver()
         {
-            var copy = new Intent { Action = Action, Flags = Flags, Component = Component, ClassName = ClassName };
+            var copy = new Intent { Action = Action, Flags = Flags, Component = Component };
             foreach (var e in extras)
                 copy.extras[e.Key] = e.Value is IParcelable p ? Parcel.RoundTrip(p) : e.Value;
             return copy;

@@ -177,13 +177,12 @@ namespace Android.Host
             _ => null
         });
 
-        // The named class must be found now (else ActivityNotFoundException); the switch happens later on the main thread.
+        // An explicit intent opens its class, an implicit one a system screen; the switch happens later on the main thread.
         internal static void StartActivity(Context from, Intent intent, int requestCode)
         {
             var type = intent.Component
-                ?? (intent.ClassName != null ? AppRes.App.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && string.Equals(t.FullName, intent.ClassName, StringComparison.OrdinalIgnoreCase)) : null)
-                ?? (intent.Action != null && intent.ClassName == null ? typeof(SystemActivity) : null)
-                ?? throw new ActivityNotFoundException("Unable to find explicit activity class {" + intent.ClassName + "}; have you declared this activity in your AndroidManifest.xml?");
+                ?? (intent.Action != null ? typeof(SystemActivity) : null)
+                ?? throw new ActivityNotFoundException("No Activity found to handle the intent");
             var delivered = intent.Deliver();
             Ui.Post(() => Launch(type, delivered, from as Activity, requestCode));
         }
@@ -214,9 +213,7 @@ namespace Android.Host
             }
             Stack.RemoveAll(gone.Contains);
             var act = reuse;
-            if (act != null)
-                act.NewIntent(intent);
-            else
+            if (act == null)
             {
                 act = (Activity)Activator.CreateInstance(type);
                 Stack.Add(act);

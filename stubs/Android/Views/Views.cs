@@ -34,8 +34,6 @@ namespace Android.Views
             Clickable = a["clickable"] == "true";
         }
 
-        public View(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs) { }
-
         internal string XmlName;
         public Context Context { get; }
         public int Id { get; set; } = -1;
@@ -98,7 +96,6 @@ namespace Android.Views
 
         public ViewGroup(Context context) : base(context) { }
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public ViewGroup(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs) { }
 
         internal override IEnumerable<View> Children => children;
 

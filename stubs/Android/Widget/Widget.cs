@@ -169,7 +169,6 @@ namespace Android.Widget
 
     public class RadioButton : CompoundButton
     {
-        public RadioButton(Context context) : base(context) { }
         public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         // A checked radio button is not unchecked by a tap.
@@ -186,7 +185,6 @@ namespace Android.Widget
     {
         bool protect;
 
-        public RadioGroup(Context context) : base(context) { }
         public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public int CheckedRadioButtonId { get; private set; } = -1;
@@ -223,7 +221,6 @@ namespace Android.Widget
 
     public class ImageView : View
     {
-        public ImageView(Context context) : base(context) { }
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public Drawable Drawable { get; private set; }
@@ -235,7 +232,6 @@ namespace Android.Widget
     {
         int max = 100, progress;
 
-        public ProgressBar(Context context) : base(context) { }
         public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             if (attrs is AttributeSet a)
@@ -271,13 +267,11 @@ namespace Android.Widget
 
     public class AbsSeekBar : ProgressBar
     {
-        public AbsSeekBar(Context context) : base(context) { }
         public AbsSeekBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class SeekBar : AbsSeekBar
     {
-        public SeekBar(Context context) : base(context) { }
         public SeekBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
