@@ -2,6 +2,7 @@ namespace ValsaVia
 {
     /// <summary>
     /// NumSecurityTypes counts the real values and is not one itself.
+    /// Wpa2 and WpaAes are WifiConfigurationActivity's None and WPA/WPA2 buttons.
     /// </summary>
     public enum NetworkSecurity
     {
@@ -10,10 +11,10 @@ namespace ValsaVia
         WPA,
         WPA2,
         NumSecurityTypes,
-        WpaAes,
+        WpaAes = WPA2,
         Wep = WEP,
         Wpa = WPA,
-        Wpa2 = WPA2
+        Wpa2 = None
     }
 
     public static class NetworkSecurityExtensions

@@ -200,39 +200,6 @@ namespace FenriBex.Tests.App
         }
 
         [Fact]
-        public void WifiConfigurationFillsThePickedNetworkAndAppliesIt()
-        {
-            Setting();
-            Do("tap btn_wifiConfig");
-            WaitFor(() => Device.Top is WifiConfigurationActivity && Progress(Resource.Id.VolumeBar_SeekBar) == 15);
-            Quiet();
-            Do("menu Cfg_Menu_Networks");
-            WaitFor(() => Device.Top is SelectNetworkActivity && Screen.Render().Contains("row 2: linksys_viivIV"));
-            Do("pick 2");
-            WaitFor(() => Device.Top is WifiConfigurationActivity && Text(Resource.Id.Cfg_Ssid_EditText) == "linksys_viivIV"
-                && View<RadioButton>(Resource.Id.Cfg_Security_Wep_RadioButton).Checked);
-            Do("type Cfg_Password_EditText secret12");
-            var state = State();
-
-            // DemoSocket keeps none of these settings; it logs each one it is sent.
-            var log = new StringWriter();
-            var err = Console.Error;
-            Console.SetError(TextWriter.Synchronized(log));
-            try
-            {
-                Do("menu Cfg_Menu_Apply");
-                WaitFor(() => Device.Top is MainActivity && state.WifiMode == WirelessMode.Access_Point);
-            }
-            finally
-            {
-                Console.SetError(err);
-            }
-            var sent = Regex.Matches(log.ToString(), @"Request not implemented: ValsaVia\.(\w+)").Select(m => m.Groups[1].Value).Distinct();
-            Assert.Equal(new[] { "SetWirelessWEPKeyIndexRequest", "SetWirelessPassphraseRequest", "SetWirelessSecurityRequest", "SetWirelessSSIDRequest",
-                "SetWirelessApplyNetworkConfigurationRequest" }, sent);
-        }
-
-        [Fact]
         public void EnableSourcesCheckboxesEnableAndDisableEachSource()
         {
             Setting(SpeakerModel.DORBEVEX01);

@@ -130,6 +130,55 @@ namespace FenriBex.Tests.App
             Assert.Contains("wifi state volume=9", speaker.Log);
         }
 
+        // The scan's networks check the security buttons that stand for their values, and Apply sends those values.
+        [Fact]
+        public void WifiConfigurationFillsThePickedNetworkAndSendsItsSecurity()
+        {
+            var speaker = Speaker("Den");
+            Device.Start(typeof(MainActivity));
+            void Open()
+            {
+                Expect("SpeakerButton \"Den\" (tap)");
+                Do("tap Den");
+                Expect("seekBarVolume SeekBar 15/32");
+                Do("menu menu_itemSettings");
+                Expect("activity_settings_settings_button");
+                Do("tap activity_settings_settings_button");
+                Expect("btn_wifiConfig TextView");
+                Do("tap btn_wifiConfig");
+                Expect("VolumeBar_SeekBar SeekBar 15/32");
+            }
+            void Pick(int row, string ssid, params string[] shown)
+            {
+                Expect("hud:", absent: true);
+                Do("menu Cfg_Menu_Networks");
+                Expect("row 3: Legacy");
+                Expect("hud:", absent: true);
+                Do("pick " + row);
+                Expect("Cfg_Ssid_EditText EditText \"" + ssid + "\"");
+                foreach (var text in shown)
+                    Assert.Contains(text, Screen.Render());
+            }
+
+            Open();
+            Pick(2, "Attic", "\"WPA\" [x]");
+            Pick(3, "Legacy", "\"WEP\" [x]", "Cfg_Key1_RadioButton RadioButton \"" + Str(Resource.String.label_key1) + "\" [x]");
+            Pick(1, "Guest", "\"None\" [x]", "No password needed");
+            Do("menu Cfg_Menu_Apply");
+            speaker.WaitFor("state wifiMode=");
+            Assert.Contains("state security=0\n", speaker.Log);
+            Assert.DoesNotContain("SetWpaAesTkip", speaker.Log);
+            Assert.DoesNotContain("SetWepKeyIndex", speaker.Log);
+
+            Open();
+            Pick(0, "HomeNet", "\"WPA/WPA2\" [x]", "\"AES\" [x]", "Cfg_Password_EditText EditText");
+            Do("type Cfg_Password_EditText secret12");
+            Do("menu Cfg_Menu_Apply");
+            speaker.WaitFor("wifi applied: ssid=HomeNet");
+            Assert.Contains("state passphrase=secret12", speaker.Log);
+            Assert.Contains("wifi applied: ssid=HomeNet security=3 cipher=1", speaker.Log);
+        }
+
         // Opening a speaker that stopped after it was listed, and changing a value on a speaker that stops while open.
         [Fact]
         public void SpeakerThatStoppedTakesTheErrorPath()
