@@ -53,8 +53,8 @@ namespace VelteMex
 
 		public bool IsSpinnerVisible
 		{
-			// Throws if no dialog has been shown yet, because CurrentDialog is then null.
-			get { return AndHUD.Shared.CurrentDialog.IsShowing; }
+			// Returns false if no dialog has been shown yet, because CurrentDialog is then null.
+			get { return AndHUD.Shared.CurrentDialog != null && AndHUD.Shared.CurrentDialog.IsShowing; }
 		}
 
 		public void ShowSpinner(int resourceId)
