@@ -26,6 +26,7 @@ namespace FenriBex
         private NsdManager _discoveryService;
         private readonly string _occupiedLabel; 
         private readonly Action<ISpeaker, bool> _speakerAction;
+        private readonly Dictionary<string, ISpeaker> _resolvedSpeakers = new Dictionary<string, ISpeaker>();
         private const string LOGTAG = "dorbevex-NSDManager";
         private const string MDNSTYPE = "_raop._tcp.";
 
@@ -103,9 +104,13 @@ namespace FenriBex
             if (!DeviceHelper.IsDorbevexDevice(serviceInfo.ServiceName))
                 return;
 
-            // A lost service is matched by rebuilding the speaker from its info; if it carries no
-            // usable "am" attribute, nothing is reported.
-            var speaker = SpeakerFactory(serviceInfo);
+            // A lost service is matched by the speaker stored when it was resolved, else by rebuilding
+            // the speaker from its info; if that carries no usable "am" attribute, nothing is reported.
+            ISpeaker speaker;
+            if (_resolvedSpeakers.TryGetValue(serviceInfo.ServiceName, out speaker))
+                _resolvedSpeakers.Remove(serviceInfo.ServiceName);
+            else
+                speaker = SpeakerFactory(serviceInfo);
 
             if (speaker != null)
                 _speakerAction(speaker, false);
@@ -149,7 +154,10 @@ namespace FenriBex
             var speaker = SpeakerFactory(serviceInfo);
 
             if(speaker != null)
+            {
+                _resolvedSpeakers[serviceInfo.ServiceName] = speaker;
                 _speakerAction(speaker, true);
+            }
         }
 
         /// <summary>
