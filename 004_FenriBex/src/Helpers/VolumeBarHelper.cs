@@ -26,6 +26,13 @@ namespace FenriBex.Helpers
             _volumeBar.Progress = _lastVolume;
 
             _volumeBar.ProgressChanged += (sender, e) => SetVolume(e.Progress);
+            _volumeBar.StopTrackingTouch += (sender, e) =>
+            {
+                if (_lastVolume == _lastSentVolume)
+                    return;
+                _lastSentVolume = _lastVolume;
+                _volumeAction(_lastVolume);
+            };
         }
 
         public void SetInitialVolume(int value)
@@ -50,8 +57,8 @@ namespace FenriBex.Helpers
             _lastVolume = vol;
             _volumeBuffer.Push(new SetVolumeRequest(vol));
 
-            // At ten or more changes per second, changes are dropped; the final position is not
-            // resent later, so a fast drag can end on an unsent value.
+            // At ten or more changes per second, changes are dropped; the final position is
+            // sent when the drag is released.
             if (_volumeBuffer.RequestsPerSecond >= 10)
                 return;
             

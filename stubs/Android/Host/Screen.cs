@@ -15,7 +15,7 @@ namespace Android.Host
 {
     public static class Screen
     {
-        const string Help = "commands: tap REF | type REF TEXT | enter REF | seek REF N | check REF [on|off] | pick N | button positive|negative|TEXT | menu [ITEM] | up | back | menukey | wait [SECONDS] | screen | quit\n"
+        const string Help = "commands: tap REF | type REF TEXT | enter REF | seek REF N... | check REF [on|off] | pick N | button positive|negative|TEXT | menu [ITEM] | up | back | menukey | wait [SECONDS] | screen | quit\n"
             + "REF is a view's id name, its #number on the screen, or its text.";
 
         static List<View> shown = new List<View>();
@@ -133,8 +133,8 @@ namespace Android.Host
                     return () => field.OnEditorAction(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
                 case "seek":
                     var bar = view as SeekBar ?? throw new InvalidOperationException("not a seek bar");
-                    var value = int.Parse(rest ?? throw new InvalidOperationException("to what value?"));
-                    return () => bar.SetProgress(value, true);
+                    var values = (rest ?? throw new InvalidOperationException("to what value?")).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+                    return () => bar.Touch(values);
                 case "check":
                     var box = view as CompoundButton ?? throw new InvalidOperationException("not a check box");
                     var on = rest != "off";

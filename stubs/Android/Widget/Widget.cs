@@ -276,7 +276,23 @@ namespace Android.Widget
 
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
+        public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
+
         internal override void OnProgressChanged(bool fromUser) => ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, fromUser));
+
+        // A touch on the bar: the progress moves through the values, then the finger is lifted.
+        internal void Touch(int[] values)
+        {
+            foreach (var value in values)
+                SetProgress(value, true);
+            StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
+        }
+
+        public class StopTrackingTouchEventArgs : EventArgs
+        {
+            public StopTrackingTouchEventArgs(SeekBar seekBar) { SeekBar = seekBar; }
+            public SeekBar SeekBar { get; }
+        }
 
         public class ProgressChangedEventArgs : EventArgs
         {
