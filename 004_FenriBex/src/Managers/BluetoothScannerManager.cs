@@ -102,7 +102,7 @@ namespace FenriBex.Managers
         /// Reported first as a Host model, then replaced with the model the speaker gives back when
         /// it answers the name request.
         /// </summary>
-        private void AddNewSpeaker(BluetoothDevice device, string subtitle)
+        private async void AddNewSpeaker(BluetoothDevice device, string subtitle)
         {
             var speaker = new ParcelableSpeaker(device.Name, subtitle, device.Address, SpeakerModel.Host, SpeakerConnectionType.Bluetooth);
 
@@ -111,9 +111,9 @@ namespace FenriBex.Managers
 
             try
             {
-                // Blocks the calling thread, here a broadcast or profile callback, until the name
-                // request finishes.
-                nameResponse = responseTask.Result;
+                // Waits for the name request without blocking the calling thread, here a broadcast
+                // or profile callback.
+                nameResponse = await responseTask;
             }
             catch (Exception)
             {
@@ -122,10 +122,15 @@ namespace FenriBex.Managers
 
             if (nameResponse != null)
             {
-                // Throws ArgumentException if the speaker gives back an unknown model string;
-                // nothing here catches it.
-                var model = SpeakerHelper.SpeakerModelFromString(responseTask.Result.Model);
-                speaker = new ParcelableSpeaker(device.Name, subtitle, device.Address, model, SpeakerConnectionType.Bluetooth);
+                // Keeps the Host model if the speaker gives back an unknown model string.
+                try
+                {
+                    var model = SpeakerHelper.SpeakerModelFromString(nameResponse.Model);
+                    speaker = new ParcelableSpeaker(device.Name, subtitle, device.Address, model, SpeakerConnectionType.Bluetooth);
+                }
+                catch (System.ArgumentException)
+                {
+                }
             }
 
             // Hidden speakers are reported only when the show-all setting is on.
