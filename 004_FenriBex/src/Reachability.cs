@@ -35,14 +35,14 @@ namespace FenriBex
                     // false.
                     isReachableToInformaApi = (urlc.ResponseCode == HttpStatus.Ok);
                 }
-                catch (System.IO.IOException e)
-                {
-                    Log.Error(LOGTAG, "Error checking internet connection", e);
-                    isReachableToInformaApi = false;
-                }
                 catch (UnknownHostException err)
                 {
                     Log.Error(LOGTAG, "Unable to connect to www.google.com", err);
+                    isReachableToInformaApi = false;
+                }
+                catch (Java.IO.IOException e)
+                {
+                    Log.Error(LOGTAG, "Error checking internet connection", e);
                     isReachableToInformaApi = false;
                 }
             }
