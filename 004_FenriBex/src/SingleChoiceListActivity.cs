@@ -48,11 +48,15 @@ namespace FenriBex
             var subtitleView = header.FindViewById(Resource.Id.SubtitleTextView);
             DorbevexTextView.Visibility = ViewStates.Invisible;
             subtitleView.Visibility = ViewStates.Invisible;
-            // The same inflated view is added as both header and footer, with its text hidden, so
-            // it acts only as a spacer with a divider background; passing false makes it
-            // unselectable.
+            var footer = inflater.Inflate(Resource.Layout.HeaderFooterHorizontalLong, null);
+            footer.SetBackgroundResource(Resource.Drawable.Divider);
+            footer.FindViewById(Resource.Id.TitleTextView).Visibility = ViewStates.Invisible;
+            footer.FindViewById(Resource.Id.SubtitleTextView).Visibility = ViewStates.Invisible;
+            // Two views inflated from the same layout are added as header and footer, with their
+            // text hidden, so they act only as spacers with a divider background; passing false
+            // makes them unselectable.
             ListView.AddHeaderView(header, null, false);
-            ListView.AddFooterView(header, null, false);
+            ListView.AddFooterView(footer, null, false);
         }
 
         public virtual void OnItemClick(AdapterView parent, View view, int position, long id)
