@@ -145,8 +145,8 @@ namespace FenriBex
         /// </summary>
         public static bool IsOccupied(ISpeaker speaker)
         {
-            // GetSocket may connect and cache a socket. The finally block below closes it whatever
-            // the outcome, so a later GetSocket reconnects it if IsConnected reports it closed.
+            // GetSocket may connect and cache a socket. The finally block below closes it and drops it
+            // from the cache whatever the outcome, so a later GetSocket creates a new one.
             var s = Instance.GetSocket(speaker);
 
             GetInfoResponse response;
@@ -163,6 +163,11 @@ namespace FenriBex
             finally
             {
                 KillSocket(s);
+                foreach (var key in Instance._sockets.Where(x => x.Value == s).Select(x => x.Key).ToList())
+                {
+                    ISocket removed;
+                    Instance._sockets.TryRemove(key, out removed);
+                }
             }
 
             // Returns true when there is no response or the response is not valid.
