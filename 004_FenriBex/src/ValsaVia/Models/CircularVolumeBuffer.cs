@@ -73,13 +73,17 @@ namespace ValsaVia.Models
                     {
                         oldest = startTime;
                     }
-                    else if (startTime > newest)
+                    if (startTime > newest)
                     {
                         newest = startTime;
                     }
                 }
                 // convert the timespan to seconds
                 var s = (newest - oldest) / 1000;
+                if (s <= 0)
+                {
+                    return 0;
+                }
                 return _buffer.Count / s;
             }
         }
