@@ -162,7 +162,7 @@ namespace ValsaVia.Helpers
                     parseSuccess = true;
                 }
             }
-            catch (Exception e) when(e is System.Runtime.Serialization.SerializationException || e is Newtonsoft.Json.JsonReaderException)
+            catch (Exception e) when(e is System.Runtime.Serialization.SerializationException || e is Newtonsoft.Json.JsonReaderException || e is Newtonsoft.Json.JsonSerializationException)
             {
                 if (retryCounter < RETRY_LIMIT)
                 {
