@@ -39,7 +39,7 @@ namespace ValsaVia
 				percent = 0;
 			}
 
-			int volProc = Convert.ToInt32(Math.Ceiling(percent * .32));
+			int volProc = Convert.ToInt32(Math.Round(percent * .32));
 			if (volProc < 0)
 			{
 				volProc = 0;
