@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
@@ -196,6 +197,7 @@ namespace FenriBex.Managers
             /// </summary>
             private static string _occupiedLabel;
             private readonly Action<ISpeaker, bool> _speakerAction;
+            private readonly Dictionary<string, ISpeaker> _resolvedSpeakers = new Dictionary<string, ISpeaker>();
             /// <summary>
             /// Elapsed time since discovery began is logged only to show how quickly devices
             /// appear.
@@ -227,9 +229,13 @@ namespace FenriBex.Managers
                     _stopwatch.ElapsedMilliseconds);
                 if (!isDorbevexDevice)
                     return;
-                // Building the speaker again on removal lets the consumer match it by the same
-                // name and IP it received when resolved.
-                var sp = SpeakerFactory(ev);
+                // A removed service's info carries no properties or address, so the speaker stored
+                // when it was resolved is reported, else one built again from the info.
+                ISpeaker sp;
+                if (_resolvedSpeakers.TryGetValue(ev.Name, out sp))
+                    _resolvedSpeakers.Remove(ev.Name);
+                else
+                    sp = SpeakerFactory(ev);
                 if (sp == null)
                     return;
                 _speakerAction(sp, false);
@@ -246,6 +252,7 @@ namespace FenriBex.Managers
                 var sp = SpeakerFactory(ev);
                 if (sp == null)
                     return;
+                _resolvedSpeakers[ev.Name] = sp;
                 _speakerAction(sp, true);
             }
 
