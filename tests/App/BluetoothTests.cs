@@ -92,6 +92,17 @@ namespace FenriBex.Tests.App
             var listed = Listed.Select(s => (s.Name, s.Model, s.Subtitle, s.ConnectionType)).OrderBy(s => s.Name);
             Assert.Equal(new[] { ("Helsinki", SpeakerModel.DORBEVEX04, "", SpeakerConnectionType.Bluetooth), ("Oslo", SpeakerModel.Host, Str(Resource.String.unknown), SpeakerConnectionType.Bluetooth) }, listed);
             Assert.Contains("bt GetName", speaker.Log);
+
+            // A model the app does not know yet keeps the Host model.
+            var bt = FreePort();
+            using (StandIn.Speaker(("SPEAKER_MODEL", "DORBEVEX990"), ("SPEAKER_NAME", "Tampere"), ("SPEAKER_MAC", "00:11:22:33:44:66"),
+                ("SPEAKER_PORT", FreePort().ToString()), ("SPEAKER_BT_PORT", bt.ToString())))
+            {
+                Device.BtDevices += $";4C:F0:2E:00:00:05|Tampere|bonded|127.0.0.1:{bt}";
+                Device.Start(typeof(MainActivity));
+                Expect("SpeakerButton \"Tampere\"");
+                Assert.Equal(SpeakerModel.Host, Listed.Single(s => s.Name == "Tampere").Model);
+            }
         }
 
         [Fact]

@@ -104,6 +104,8 @@ namespace FenriBex.Tests.App
             Do("tap Den");
             Expect("seekBarVolume SeekBar 15/32");
             Assert.Contains("main_image ImageView image=dorbevex120", Screen.Render());
+            Do("seek seekBarVolume 3 5 7 12");
+            speaker.WaitFor("state volume=12");
             Do("seek seekBarVolume 9");
             Do("seek SeekBarDimming 40");
             speaker.WaitFor("state dimming=");
