@@ -145,10 +145,10 @@ namespace FenriBex
         {
             Console.WriteLine("OnServiceResolved: serviceInfo={0}", serviceInfo);
 
-            var dorbevexDevice = DeviceHelper.IsDorbevexDevice(serviceInfo.ServiceName);
-            Log.Debug(LOGTAG, "{0}WiFi device resolved: {1}", dorbevexDevice ? "DORBEVEX " : string.Empty, serviceInfo.ServiceName);
+            var isDorbevexDevice = DeviceHelper.IsDorbevexDevice(serviceInfo.ServiceName);
+            Log.Debug(LOGTAG, "{0}WiFi device resolved: {1}", isDorbevexDevice ? "DORBEVEX " : string.Empty, serviceInfo.ServiceName);
 
-            if (!dorbevexDevice)
+            if (!isDorbevexDevice)
                 return;
 
             var speaker = SpeakerFactory(serviceInfo);

@@ -351,8 +351,8 @@ namespace FenriBex
 
         private void SetupWifiStrengthText(GetInfoResponse.SpeakerWifiStrength wifiStrength)
         {
-            var ifiStrengthTxt = FindViewById<TextView>(Resource.Id.info_wifisignal_text);
-            ifiStrengthTxt.Text = wifiStrength.AsString();
+            var wifiStrengthTxt = FindViewById<TextView>(Resource.Id.info_wifisignal_text);
+            wifiStrengthTxt.Text = wifiStrength.AsString();
         }
 
         private void SetupLightDimmingText(int dimmingValue)

@@ -293,18 +293,18 @@ namespace FenriBex
 
         private void NoSpeakersDiscovered()
         {
-            var volume = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerPlaceHolderLogoFullColor);
+            var placeholderLogo = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerPlaceHolderLogoFullColor);
             var description = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerListUnavailableText);
             
-            volume.Visibility = ViewStates.Visible;
+            placeholderLogo.Visibility = ViewStates.Visible;
             description.Text = Resources.GetString(Resource.String.SpeakerListDemo);
         }
 
         private void SpeakersDiscovered()
         {
-            var volume = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerPlaceHolderLogoFullColor);
+            var placeholderLogo = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerPlaceHolderLogoFullColor);
             var description = FindViewById<DorbevexTextView>(Resource.Id.mainSpeakerListUnavailableText);
-            volume.Visibility = ViewStates.Gone;
+            placeholderLogo.Visibility = ViewStates.Gone;
             description.Text = Resources.GetString(Resource.String.SpeakerListAvailable);
         }
 

@@ -109,14 +109,14 @@ namespace FenriBex
         {
             // The list position indexes Networks directly, so NetworksAsIListItem must keep the
             // same order.
-            var result = _viewModel.Networks[position];
+            var network = _viewModel.Networks[position];
 
             var returnIntent = new Intent();
-			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_SSID, result.Ssid);
+			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_SSID, network.Ssid);
 			// Only the first security entry is returned. The enums travel as ints and are cast
 			// back in WifiConfigurationActivity.OnActivityResult.
-			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_CIPHER, (int)result.SecurityList[0].Cipher);
-			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_ENCRYPTION, (int)result.SecurityList[0].Encryption);
+			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_CIPHER, (int)network.SecurityList[0].Cipher);
+			returnIntent.PutExtra(WifiConfigurationActivity.EXTRA_RESULT_SELECTNETWORK_ENCRYPTION, (int)network.SecurityList[0].Encryption);
             SetResult(Result.Ok, returnIntent);	
             // Finishing delivers the result to the calling activity's OnActivityResult.
             Finish();

@@ -117,8 +117,8 @@ namespace FenriBex
 
         private void SetAutosleepLabel(string value)
         {
-            var autsleeplabel = FindViewById<TextView>(Resource.Id.activity_settings_autosleep_label);
-            autsleeplabel.Text = value;
+            var autosleepLabel = FindViewById<TextView>(Resource.Id.activity_settings_autosleep_label);
+            autosleepLabel.Text = value;
         }
 
         private void EnableButtonClickListeners()

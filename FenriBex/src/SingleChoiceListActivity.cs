@@ -44,9 +44,9 @@ namespace FenriBex
             var inflater = (LayoutInflater) GetSystemService(LayoutInflaterService);
             var header = inflater.Inflate(Resource.Layout.HeaderFooterHorizontalLong, null);
             header.SetBackgroundResource(Resource.Drawable.Divider);
-            var DorbevexTextView = header.FindViewById(Resource.Id.TitleTextView);
+            var titleView = header.FindViewById(Resource.Id.TitleTextView);
             var subtitleView = header.FindViewById(Resource.Id.SubtitleTextView);
-            DorbevexTextView.Visibility = ViewStates.Invisible;
+            titleView.Visibility = ViewStates.Invisible;
             subtitleView.Visibility = ViewStates.Invisible;
             var footer = inflater.Inflate(Resource.Layout.HeaderFooterHorizontalLong, null);
             footer.SetBackgroundResource(Resource.Drawable.Divider);

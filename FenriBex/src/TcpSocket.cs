@@ -35,8 +35,8 @@ namespace FenriBex
         {
             // The speaker address must be a literal IP. A host name makes IPAddress.Parse throw
             // before any connection is attempted.
-            var endPoint = IPAddress.Parse(speaker.Address);
-            RemoteEndPoint = new IPEndPoint(endPoint, PORT);
+            var address = IPAddress.Parse(speaker.Address);
+            RemoteEndPoint = new IPEndPoint(address, PORT);
             _socket.Connect(RemoteEndPoint);
         }
 

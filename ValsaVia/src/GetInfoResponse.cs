@@ -57,22 +57,22 @@ namespace ValsaVia
                 // int.Parse throws if the battery text is not a plain integer.
                 this.BatteryLevel = int.Parse(str.Substring(batteryStart, chargingStart - batteryStart));
 
-                var id = str.IndexOf(IDRESPONSE);
-                var idStringStart = id + IDRESPONSE.Length;
+                var idStart = str.IndexOf(IDRESPONSE);
+                var idStringStart = idStart + IDRESPONSE.Length;
 
-                var onCharging = str.Substring(chargingStringStart, id - chargingStringStart);
+                var onCharging = str.Substring(chargingStringStart, idStart - chargingStringStart);
                 // Only the exact text "1" counts as charging.
                 this.Charging = onCharging.Equals("1");
 
-                var mac = str.IndexOf(MACRESPONSE);
-                var macStringStart = mac + MACRESPONSE.Length;
+                var macStart = str.IndexOf(MACRESPONSE);
+                var macStringStart = macStart + MACRESPONSE.Length;
 
-                this.Id = str.Substring(idStringStart, mac - idStringStart);
+                this.Id = str.Substring(idStringStart, macStart - idStringStart);
 
-                var fw = str.IndexOf(FWRESPONSE);
-                var fwStringStart = fw + FWRESPONSE.Length;
+                var fwStart = str.IndexOf(FWRESPONSE);
+                var fwStringStart = fwStart + FWRESPONSE.Length;
 
-                this.Mac = str.Substring(macStringStart, fw - macStringStart);
+                this.Mac = str.Substring(macStringStart, fwStart - macStringStart);
 
                 var fwString = str.Substring(fwStringStart, str.Length - fwStringStart);
 

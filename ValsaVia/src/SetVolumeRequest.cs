@@ -19,7 +19,7 @@ namespace ValsaVia
         {
             this.Volume = value;
 
-            var valueBytes = BitConverter.GetBytes(EndianHelper.SwapUInt32Endian(this.GetTimestamp()));
+            var timestampBytes = BitConverter.GetBytes(EndianHelper.SwapUInt32Endian(this.GetTimestamp()));
 
             // This only fills Timestamp; it is read a moment after GetTimestamp, so the two can
             // differ slightly.
@@ -27,7 +27,7 @@ namespace ValsaVia
 
             var combined = new byte[5];
             combined[0] = value;
-            Array.Copy(valueBytes, 0, combined, 1, valueBytes.Length);
+            Array.Copy(timestampBytes, 0, combined, 1, timestampBytes.Length);
 
             this.Payload = combined;
         }

@@ -39,17 +39,17 @@ namespace ValsaVia
 				percent = 0;
 			}
 
-			int volProc = Convert.ToInt32(Math.Round(percent * .32));
-			if (volProc < 0)
+			int startupVolume = Convert.ToInt32(Math.Round(percent * .32));
+			if (startupVolume < 0)
 			{
-				volProc = 0;
+				startupVolume = 0;
 			}
-			else if (volProc > 32)
+			else if (startupVolume > 32)
 			{
-				volProc = 32;
+				startupVolume = 32;
 			}
 
-			return volProc;
+			return startupVolume;
 		}
 	}
 }

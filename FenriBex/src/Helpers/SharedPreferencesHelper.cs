@@ -28,9 +28,9 @@ namespace FenriBex.Helpers
             return GetPreferences(context).GetBoolean(KeyShowAllSpeakers, false);
         }
 
-        public static void SetShowAllSpeakers(Context context, bool useInternet)
+        public static void SetShowAllSpeakers(Context context, bool showAllSpeakers)
         {
-            Set(context, KeyShowAllSpeakers, useInternet);
+            Set(context, KeyShowAllSpeakers, showAllSpeakers);
         }
 
         public static void HideSpeaker(Context context, ISpeaker speaker)

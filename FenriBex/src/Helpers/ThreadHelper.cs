@@ -18,9 +18,9 @@ namespace FenriBex.Helpers
 
             // A pool task runs func, since delegate BeginInvoke throws PlatformNotSupportedException
             // on .NET Core and later.
-            var ar = Task.Run(func);
-            ar.ContinueWith(t => notify(t));
-            if (signaled.WaitOne(seconds*1000)) return ar.GetAwaiter().GetResult();
+            var task = Task.Run(func);
+            task.ContinueWith(t => notify(t));
+            if (signaled.WaitOne(seconds*1000)) return task.GetAwaiter().GetResult();
             throw new TimeoutException();
         }
     }

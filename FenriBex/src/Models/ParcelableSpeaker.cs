@@ -60,7 +60,7 @@ namespace FenriBex.Models
         /// Android looks up the static CREATOR field to rebuild parcelled speakers.
         /// </summary>
         [ExportField("CREATOR")]
-        public static ParcelableSpeakerCreator InititalizeCreator()
+        public static ParcelableSpeakerCreator InitializeCreator()
         {
             return new ParcelableSpeakerCreator();
         }

@@ -21,82 +21,82 @@ namespace ValsaVia.Helpers
 
         public static List<Tuning> GetTunings(JsonModels models, SpeakerModel speakermodel, LocaleHelper.DorbevexLocale locale)
         {
-            var tt = new List<Tuning>();
+            var tunings = new List<Tuning>();
             // Models without a case here get an empty list rather than an error.
             switch(speakermodel)
             {
                 case SpeakerModel.DORBEVEX01:
-                    tt.AddRange(models.TuningValuesDORBEVEX01.Select((item) =>
+                    tunings.AddRange(models.TuningValuesDORBEVEX01.Select((item) =>
                     {
                         return new Tuning(item, locale);
                     }));
                     break;
                 case SpeakerModel.DORBEVEX02:
-                    tt.AddRange(models.TuningValuesDORBEVEX02.Select((item) =>
+                    tunings.AddRange(models.TuningValuesDORBEVEX02.Select((item) =>
                     {
                         return new Tuning(item, locale);
                     }));
                     break;
                 case SpeakerModel.DORBEVEX03:
-                    tt.AddRange(models.TuningValuesDORBEVEX03.Select((item) =>
+                    tunings.AddRange(models.TuningValuesDORBEVEX03.Select((item) =>
                     {
                         return new Tuning(item, locale);
                     }));
                     break;
                 case SpeakerModel.DORBEVEX04:
-                    tt.AddRange(models.TuningValuesDorbevex04.Select((item) =>
+                    tunings.AddRange(models.TuningValuesDorbevex04.Select((item) =>
                     {
                         return new Tuning(item, locale);
                     }));
                     break;
                 case SpeakerModel.DORBEVEX06:
-                    tt.AddRange(models.TuningValuesDorbevex06.Select((item) =>
+                    tunings.AddRange(models.TuningValuesDorbevex06.Select((item) =>
                     {
                         return new Tuning(item, locale);
                     }));
                     break;
             }
-            return tt;           
+            return tunings;           
         }
 
 		public static List<Placement> GetPlacements(JsonModels models, SpeakerModel speakermodel, LocaleHelper.DorbevexLocale locale)
 		{
-			var tt = new List<Placement>();
+			var placements = new List<Placement>();
 
 			switch (speakermodel)
 			{
 				case SpeakerModel.DORBEVEX01:
-					tt.AddRange(models.PlacementValuesDORBEVEX01.Select((item) =>
+					placements.AddRange(models.PlacementValuesDORBEVEX01.Select((item) =>
 					{
 						return new Placement(item, locale);
 					}));
 					break;
 				case SpeakerModel.DORBEVEX02:
-					tt.AddRange(models.PlacementValuesDORBEVEX02.Select((item) =>
+					placements.AddRange(models.PlacementValuesDORBEVEX02.Select((item) =>
 					{
 						return new Placement(item, locale);
 					}));
 					break;
 				case SpeakerModel.DORBEVEX03:
-					tt.AddRange(models.PlacementValuesDORBEVEX03.Select((item) =>
+					placements.AddRange(models.PlacementValuesDORBEVEX03.Select((item) =>
 					{
 						return new Placement(item, locale);
 					}));
 					break;
 				case SpeakerModel.DORBEVEX04:
-					tt.AddRange(models.PlacementValuesDorbevex04.Select((item) =>
+					placements.AddRange(models.PlacementValuesDorbevex04.Select((item) =>
 					{
 						return new Placement(item, locale);
 					}));
 					break;
                 case SpeakerModel.DORBEVEX06:
-                    tt.AddRange(models.PlacementValuesDorbevex06.Select((item) =>
+                    placements.AddRange(models.PlacementValuesDorbevex06.Select((item) =>
                     {
                         return new Placement(item, locale);
                     }));
                     break;
 			}
-			return tt;
+			return placements;
 		}
 
 		public static Capabilities GetCapabilities(JsonModels models, SpeakerModel speakermodel)
