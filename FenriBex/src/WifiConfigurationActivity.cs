@@ -54,7 +54,7 @@ namespace FenriBex
             // Prefilling runs before the CheckedChange handler is attached, so the initial check
             // states do not fire UpdateCipherKeyindex. PrefillFields sets the initial visibility
             // itself.
-            PrefillFields (string.Empty, NetworkSecurity.Wpa, NetworkCipher.Auto);
+            PrefillFields (string.Empty, NetworkSecurity.WPA, NetworkCipher.Auto);
 
 			RadioGroup radioGroup = FindViewById<RadioGroup>(Resource.Id.Cfg_Security_RadioGroup);
 			// This also fires on programmatic changes, such as PrefillFields called from
@@ -212,20 +212,20 @@ namespace FenriBex
 			if (auto.Checked)
 				cipher = NetworkCipher.Auto;
 			else if (aes.Checked)
-				cipher = NetworkCipher.Aes;
+				cipher = NetworkCipher.AES;
 
 			// Extract WirelessSecurity from the RadioGroup elements
-			NetworkSecurity security = NetworkSecurity.Wpa2;
-			// The None button is paired with NetworkSecurity.Wpa2, both here and in PrefillFields.
-			// SendSetNetwork treats Wpa2 as the case that sends no cipher or key index.
+			NetworkSecurity security = NetworkSecurity.None;
+			// The None button is paired with NetworkSecurity.None, both here and in PrefillFields.
+			// SendSetNetwork treats None as the case that sends no cipher or key index.
 			if (none.Checked) 
-				security = NetworkSecurity.Wpa2;
+				security = NetworkSecurity.None;
 			else if (wep.Checked) {
-				security = NetworkSecurity.Wep;
+				security = NetworkSecurity.WEP;
 			} else if (wpawpa2.Checked)
-				security = NetworkSecurity.WpaAes;
+				security = NetworkSecurity.WPA2;
 			else if (wpaonly.Checked)
-				security = NetworkSecurity.Wpa;
+				security = NetworkSecurity.WPA;
 
 			// Extract WepKeyIndex from the RadioGroup elements
 			int wepkey = 0;
@@ -264,7 +264,7 @@ namespace FenriBex
 			RadioButton wpa = FindViewById<RadioButton> (Resource.Id.Cfg_Security_WpaMixed_RadioButton);
 			// The SetSecurity* helpers are called directly because, on the first call from
 			// OnCreate, the CheckedChange handler is not yet attached.
-			if (encryption.Equals (NetworkSecurity.Wpa2)) 
+			if (encryption.Equals (NetworkSecurity.None)) 
 			{
 				none.Checked = true;
 				wep.Checked = false;
@@ -272,7 +272,7 @@ namespace FenriBex
 				wpa.Checked = false;
 				SetSecurityNone ();
 			} 
-			else if (encryption.Equals (NetworkSecurity.Wep)) 
+			else if (encryption.Equals (NetworkSecurity.WEP)) 
 			{
 				none.Checked = false;
 				wep.Checked = true;
@@ -283,14 +283,14 @@ namespace FenriBex
 				key1.Checked = true;
 				SetSecurityWep ();
 			} 
-			else if (encryption.Equals (NetworkSecurity.WpaAes)) {
+			else if (encryption.Equals (NetworkSecurity.WPA2)) {
 				none.Checked = false;
 				wep.Checked = false;
 				wpawpa2.Checked = true;
 				wpa.Checked = false;
 				SetSecurityWpaWpa2 ();
 			} 
-			else if (encryption.Equals(NetworkSecurity.Wpa)) 
+			else if (encryption.Equals(NetworkSecurity.WPA)) 
 			{
 				none.Checked = false;
 				wep.Checked = false;
@@ -302,7 +302,7 @@ namespace FenriBex
 			RadioButton auto = FindViewById<RadioButton> (Resource.Id.Cfg_Cipher_Auto_RadioButton);
 			RadioButton aes = FindViewById<RadioButton> (Resource.Id.Cfg_Cipher_Aes_RadioButton);
 			// Cipher values other than Aes and Auto leave both cipher buttons unchanged.
-			if (cipher.Equals (NetworkCipher.Aes)) 
+			if (cipher.Equals (NetworkCipher.AES)) 
 			{
 				auto.Checked = false;
 				aes.Checked = true;
@@ -466,17 +466,17 @@ namespace FenriBex
         async Task SendSetNetwork(NetworkCipher networkCipher, int wepKeyIndex, string passPhrase, NetworkSecurity networkSecurity, string networkSsid)
         {
             // goto case falls through. WPA variants first set the cipher, WEP first sets the key
-            // index, then every case runs the shared Wpa2 block.
+            // index, then every case runs the shared None block.
             switch (networkSecurity)
             {
-                case NetworkSecurity.WpaAes:
-                case NetworkSecurity.Wpa:
+                case NetworkSecurity.WPA2:
+                case NetworkSecurity.WPA:
 					await RequestHelper.SetWirelessCipher (Speaker, networkCipher);
-                    goto case NetworkSecurity.Wpa2;
-                case NetworkSecurity.Wep:
+                    goto case NetworkSecurity.None;
+                case NetworkSecurity.WEP:
                     await RequestHelper.SetWirelessWepKeyIndex(Speaker, wepKeyIndex);
-                    goto case NetworkSecurity.Wpa2;
-                case NetworkSecurity.Wpa2:
+                    goto case NetworkSecurity.None;
+                case NetworkSecurity.None:
 					// Order matters: passphrase, security, SSID, then apply, and only after that
 					// the switch to Access_Point mode. The cipher and key-index requests above are
 					// not wrapped in DoSingleRequest.

@@ -8,8 +8,7 @@ namespace ValsaVia
         TKIP = 0,
         AES,
         NumCipherTypes,
-        Auto,
-        Aes = AES
+        Auto
     }
 
     public static class NetworkCipherExtensions

@@ -2,7 +2,6 @@ namespace ValsaVia
 {
     /// <summary>
     /// NumSecurityTypes counts the real values and is not one itself.
-    /// Wpa2 and WpaAes are WifiConfigurationActivity's None and WPA/WPA2 buttons.
     /// </summary>
     public enum NetworkSecurity
     {
@@ -10,11 +9,7 @@ namespace ValsaVia
         WEP,
         WPA,
         WPA2,
-        NumSecurityTypes,
-        WpaAes = WPA2,
-        Wep = WEP,
-        Wpa = WPA,
-        Wpa2 = None
+        NumSecurityTypes
     }
 
     public static class NetworkSecurityExtensions
