@@ -28,7 +28,7 @@ namespace FenriBex
         {
             // If the font cannot be loaded, GetTF returns null and the platform's default typeface
             // is used instead.
-            SetTypeface(FontHelper.GetTF(Context, "fonts/UniversCondensed.ttf"), TypefaceStyle.Normal);
+            SetTypeface(FontHelper.GetTF(Context, FontHelper.DORBEVEX_DEFAULT_FONT_PATH), TypefaceStyle.Normal);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace FenriBex
 
         private void Init(Context c)
         {
-            SetTypeface(FontHelper.GetTF(Context, "fonts/UniversCondensed.ttf"), TypefaceStyle.Normal);
+            SetTypeface(FontHelper.GetTF(Context, FontHelper.DORBEVEX_DEFAULT_FONT_PATH), TypefaceStyle.Normal);
             // This colour overrides any textColor given in the layout XML, because it runs after
             // the base constructor has applied the attributes.
             SetTextColor(Context.Resources.GetColor(Resource.Color.dorbevex_label_color));

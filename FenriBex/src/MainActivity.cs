@@ -114,7 +114,7 @@ namespace FenriBex
 
 
             // mDNS is slow on Nougat or higher, use NSD instead
-            if ((int)Build.VERSION.SdkInt < 24)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.N)
             {
                 _mdnsManager = new MDnsManager(ApplicationContext, AddOrRemoveSpeaker);
             }
@@ -272,7 +272,7 @@ namespace FenriBex
             {
                 buttonViewContainer = GetButtonViewContainer(this);
 
-                AddSpeakerButton(new ParcelableSpeaker("Demo", string.Empty, "999.999.999.999", SpeakerModel.Infineon, SpeakerConnectionType.TCP), buttonViewContainer);
+                AddSpeakerButton(new ParcelableSpeaker("Demo", string.Empty, SocketHelper.DEMO_IP, SpeakerModel.Infineon, SpeakerConnectionType.TCP), buttonViewContainer);
                 view.AddView(buttonViewContainer);
                 NoSpeakersDiscovered();
             }

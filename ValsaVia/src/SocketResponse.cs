@@ -54,7 +54,7 @@ namespace ValsaVia
         {
             get
             {
-                if (this.SuccessByte == 1)
+                if (this.SuccessByte == (byte)ResultCode.Success)
                 {
                     return true;
                 }

@@ -33,22 +33,22 @@ namespace ValsaVia
 				{
 					switch (payload[i])
 					{
-						case 0x01:
+						case (byte)SpeakerSource.WiFi:
 							IsWifiEnabled = true;
 							break;
-						case 0x02:
+						case (byte)SpeakerSource.WiFiDirect:
 							IsWifiDirectEnabled = true;
 							break;
-						case 0x03:
+						case (byte)SpeakerSource.Bluetooth:
 							IsBluetoothEnabled = true;
 							break;
-						case 0x04:
+						case (byte)SpeakerSource.USB:
 							IsUsbEnabled = true;
 							break;
-						case 0x05:
+						case (byte)SpeakerSource.Optical:
 							IsOpticalEnabled = true;
 							break;
-						case 0x06:
+						case (byte)SpeakerSource.Analog:
 							IsAnalogEnabled = true;
 							break;
 					}

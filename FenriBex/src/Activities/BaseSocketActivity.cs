@@ -20,7 +20,7 @@ namespace FenriBex.Activities
 
             // Subclasses need this extra holding a ParcelableSpeaker; without it the activity
             // throws on creation.
-            Speaker = Intent.GetParcelableExtra("com.pelnevel.dorbevex.EXTRA_SPEAKER") as ParcelableSpeaker;
+            Speaker = Intent.GetParcelableExtra(IntentHelper.EXTRA_SPEAKER) as ParcelableSpeaker;
             if (Speaker == null)
             {
                 throw new ArgumentException("You must pass a ParcelableSpeaker to BaseSocketActivity");

@@ -42,7 +42,7 @@ namespace FenriBex.Views
             SetPadding(padding, padding, padding, padding);
             CompoundDrawablePadding = padding;
             SetTextColor(ContextCompat.GetColorStateList(Context, Resource.Color.selector_text_color));
-            Typeface = FontHelper.GetTF(context, "fonts/UniversCondensed.ttf");
+            Typeface = FontHelper.GetTF(context, FontHelper.DORBEVEX_DEFAULT_FONT_PATH);
             // Title and subtitle are inserted into HTML unescaped, so markup characters in a
             // speaker name become formatting.
             var str = string.Format(HTML_STRING, title, subtitle);
