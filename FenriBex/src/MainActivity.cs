@@ -281,7 +281,7 @@ namespace FenriBex
                 SpeakersDiscovered();
             }
 
-            var container = (ViewGroup)FindViewById<LinearLayout>(Resource.Id.mainSpeakerListView);
+            var container = FindViewById<LinearLayout>(Resource.Id.mainSpeakerListView);
             container.RemoveAllViews();
             container.AddView(view);
         }

@@ -227,8 +227,8 @@ namespace FenriBex
                 List<byte> payload = new List<byte>();
 
                 payload.Add(featureByte);
-                payload.AddRange(BitConverter.GetBytes(EndianHelper.SwapUInt16Endian(Convert.ToUInt16(length))));
-                payload.AddRange(BitConverter.GetBytes(EndianHelper.SwapUInt16Endian(Convert.ToUInt16(location))));
+                payload.AddRange(BitConverter.GetBytes(EndianHelper.SwapUInt16Endian(length)));
+                payload.AddRange(BitConverter.GetBytes(EndianHelper.SwapUInt16Endian(location)));
                 payload.AddRange(dataChunk);
 
                 multiPartRequest.Payload = payload.ToArray();

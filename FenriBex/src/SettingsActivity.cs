@@ -68,7 +68,7 @@ namespace FenriBex
 
             // The auto-sleep row exists only for Bluetooth speakers, matching the check in
             // SetupUi.
-            var autosleepButton = (View)FindViewById<ViewGroup>(Resource.Id.activity_settings_autosleep_button);
+            var autosleepButton = FindViewById<ViewGroup>(Resource.Id.activity_settings_autosleep_button);
             autosleepButton.Visibility = SpeakerHelper.IsBluetoothSpeaker(Speaker.Model) ? ViewStates.Visible : ViewStates.Gone;
             autosleepButton.Click += (s, e) => _animatedSeekbarPicker.Activate();
 

@@ -36,7 +36,7 @@ namespace FenriBex
             // The firmware button only gets its click handler once a firmware URL arrives; each
             // later change of that property adds another handler, so one click can open the dialog
             // more than once.
-            _viewModel.PropertyChanged += new PropertyChangedEventHandler((sender, e) =>
+            _viewModel.PropertyChanged += (sender, e) =>
             {
                 if (e.PropertyName.Equals(nameof(FirmwareViewModel.FirmwareUrl)))
                 {
@@ -56,7 +56,7 @@ namespace FenriBex
                 {
                     UpdateUiToModel();
                 }
-            });
+            };
             SupportActionBar.Title = "Setting";
             // The subtitle uses the speaker's stored name, not the name fetched from the device,
             // which only updates the name row.

@@ -12,7 +12,7 @@ namespace ValsaVia
 
         public static uint SwapUInt32Endian(uint inValue)
         {
-            return (uint)((inValue & 0xFF000000) >> 24) |
+            return ((inValue & 0xFF000000) >> 24) |
                    ((inValue & 0x00FF0000) >> 8) |
                    ((inValue & 0x0000FF00) << 8) |
                    ((inValue & 0x000000FF) << 24);

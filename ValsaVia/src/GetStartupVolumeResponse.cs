@@ -13,7 +13,7 @@ namespace ValsaVia
             // With one byte or less the value stays 0.
             if (payload.Length > 1)
             {
-                StartupVolumeValue = (int)payload[1];
+                StartupVolumeValue = payload[1];
             }
         }
 

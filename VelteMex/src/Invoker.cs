@@ -15,10 +15,10 @@ namespace VelteMex
 			var context = Application.SynchronizationContext;
 			// Post is asynchronous, so the action runs later and a null action is skipped there,
 			// not at the call.
-			context.Post (new SendOrPostCallback (c => { 
+			context.Post (c => { 
 				if (action != null)
 					action (); 
-			}), null);
+			}, null);
 		}
 	}
 }
