@@ -11,16 +11,14 @@ namespace BelvaLor {
         }
 
         protected void OnPropertyChanged(string whichProperty) {
-            var changedArgs = new PropertyChangedEventArgs(whichProperty);
-            OnPropertyChanged(changedArgs);
+            OnPropertyChanged(new PropertyChangedEventArgs(whichProperty));
         }
 
         /// <summary>
         /// Names the property from a lambda such as () =&gt; Title.
         /// </summary>
         protected void OnPropertyChanged<T>(Expression<Func<T>> property) {
-            string whichProperty = this.GetPropertyNameFromExpression(property);
-            OnPropertyChanged(whichProperty);
+            OnPropertyChanged(this.GetPropertyNameFromExpression(property));
         }
 
         protected virtual void OnPropertyChanged(PropertyChangedEventArgs changedArgs) {

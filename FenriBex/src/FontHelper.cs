@@ -25,8 +25,7 @@ namespace FenriBex
             {
                 try
                 {
-                    Typeface tf = Typeface.CreateFromAsset(c.Assets, assetPath);
-                    cache.Add(assetPath, tf);
+                    cache.Add(assetPath, Typeface.CreateFromAsset(c.Assets, assetPath));
                 }
                 catch (Exception e)
                 {

@@ -71,8 +71,7 @@ namespace FenriBex
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            var id = item.ItemId;
-            if (id == Android.Resource.Id.Home)
+            if (item.ItemId == Android.Resource.Id.Home)
             {
                 // Up returns to the parent declared in each subclass's PARENT_ACTIVITY metadata. A
                 // subclass without that metadata cannot navigate up.

@@ -115,9 +115,7 @@ namespace FenriBex
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            var id = item.ItemId;
-
-            if (id == Android.Resource.Id.Home)
+            if (item.ItemId == Android.Resource.Id.Home)
             {
                 NavUtils.NavigateUpFromSameTask(this);
                 return true;

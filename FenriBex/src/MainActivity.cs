@@ -89,8 +89,7 @@ namespace FenriBex
             if (!adapter.IsEnabled)
             {
                 // Bt is disabled - ask the user to turn it on.
-                var intent = new Intent(BluetoothAdapter.ActionRequestEnable);
-                StartActivityForResult(intent, REQUESTCODE_ENABLE_BT);
+                StartActivityForResult(new Intent(BluetoothAdapter.ActionRequestEnable), REQUESTCODE_ENABLE_BT);
            }
         }
 

@@ -203,9 +203,7 @@ namespace FenriBex
 
         public override bool OnOptionsItemSelected(global::Android.Views.IMenuItem item)
         {
-            var id = item.ItemId;
-
-            if (id == Android.Resource.Id.Home)
+            if (item.ItemId == Android.Resource.Id.Home)
             {
                 NavUtils.NavigateUpFromSameTask(this);
                 return true;

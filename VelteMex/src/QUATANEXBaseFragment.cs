@@ -68,8 +68,7 @@ namespace VelteMex
 				if (_fragmentHasAppeared != value)
 				{
 					_fragmentHasAppeared = value;
-					bool register = FragmentHasAppeared ? true : false;
-					HandleEventHandlerRegistration(register);
+					HandleEventHandlerRegistration(FragmentHasAppeared);
 				}
 			}
 		}

@@ -72,9 +72,7 @@ namespace VelteMex
 				c.GetSystemService (Context.ConnectivityService);
 			// This reports an active network interface, not that the internet is actually
 			// reachable.
-			var isAvailable = cm.ActiveNetworkInfo != null;
-
-			return isAvailable;
+			return cm.ActiveNetworkInfo != null;
 		}
 	}
 }

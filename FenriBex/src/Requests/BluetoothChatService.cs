@@ -189,8 +189,7 @@ namespace FenriBex.Requests
         {
             if (_socket != null)
             {
-                var result = _socket.InputStream.Read(buffer, 0, size);
-                return result;
+                return _socket.InputStream.Read(buffer, 0, size);
             }
             return 0;
         }

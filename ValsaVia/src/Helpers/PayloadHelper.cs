@@ -18,8 +18,7 @@ namespace ValsaVia.Helpers
             // Expects an even number of hex digits; "0A1F" (length 4) yields { 0x0A, 0x1F }.
             for (var i = 0; i < len; i += 2)
             {
-                var padStr = hex.Substring(i, 2);
-                arr[i/2] = Convert.ToByte(padStr, 16);
+                arr[i/2] = Convert.ToByte(hex.Substring(i, 2), 16);
             }
 
             return arr;
