@@ -89,8 +89,8 @@ namespace FenriBex
 				var payload1 = Encoding.UTF8.GetBytes("battery=37&charging=1&ID=DORBEVEX_0123456789AB&MAC=01:23:45:67:89:AB&FW=2.24");
 				var payload2 = new byte [3 + payload1.Length];
 				payload2 [0] = (byte)ResultCode.Success;
-				payload2 [1] = (byte)PlaybackState.Playing;
-				payload2 [2] = (byte)SpeakerSource.WifiDirect;
+				payload2 [1] = (byte)SpeakerSource.WiFi;
+				payload2 [2] = (byte)GetInfoResponse.SpeakerWifiStrength.Medium;
 				Buffer.BlockCopy(payload1, 0, payload2, 3, payload1.Length);
 
 				var packer = new PacketPacker (this.previousRequest.CommandCode, payload2);

@@ -4,9 +4,4 @@ namespace ValsaVia
     {
         Success = 0x01
     }
-
-    public enum PlaybackState : byte
-    {
-        Playing = 0x01
-    }
 }
