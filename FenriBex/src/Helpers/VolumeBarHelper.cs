@@ -26,13 +26,7 @@ namespace FenriBex.Helpers
             _volumeBar.Progress = _lastVolume;
 
             _volumeBar.ProgressChanged += (sender, e) => SetVolume(e.Progress);
-            _volumeBar.StopTrackingTouch += (sender, e) =>
-            {
-                if (_lastVolume == _lastSentVolume)
-                    return;
-                _lastSentVolume = _lastVolume;
-                _volumeAction(_lastVolume);
-            };
+            _volumeBar.StopTrackingTouch += (sender, e) => SendLastVolume();
         }
 
         public void SetInitialVolume(int value)
@@ -62,11 +56,16 @@ namespace FenriBex.Helpers
             if (_volumeBuffer.RequestsPerSecond >= 10)
                 return;
             
+            SendLastVolume();
+        }
+
+        private void SendLastVolume()
+        {
             if (_lastVolume == _lastSentVolume)
                 return;
 
             _lastSentVolume = _lastVolume;
-            _volumeAction(vol);
+            _volumeAction(_lastVolume);
         }
     }
 }
