@@ -122,7 +122,7 @@ namespace FenriBex
                 result = false;
             }
 
-            Status.HideSpinner();
+            Status?.HideSpinner();
 
             return result;
         }
@@ -175,7 +175,7 @@ namespace FenriBex
             finally
             {
                 // Runs on success and failure, so the spinner never stays up after an error.
-                Status.HideSpinner();
+                Status?.HideSpinner();
             }
 
             return result;
