@@ -151,6 +151,12 @@ namespace FenriBex.Tests.App
             Directory.CreateDirectory(Path.Combine(data, "files"));
             File.WriteAllText(Path.Combine(data, "files", name), json.ToString());
             Demo();
+            Do("tap RelativeLayoutTuning");
+            WaitFor(() => Device.Top is TuningActivity);
+            Do("back");
+            Do("tap RelativeLayoutPlacement");
+            WaitFor(() => Device.Top is PlacementActivity);
+            Do("back");
             Do("menukey");
             WaitFor(() => Device.Top is SettingsActivity);
             Quiet();

@@ -292,15 +292,16 @@ namespace FenriBex.Activities
         void OnTuningClicked()
         {
             // The tuning screen takes a zero-based index, while tuning ids are one-based. For
-            // example, id 3 is passed as 2.
-            IntentHelper.StartTuningActivity(this, (ParcelableSpeaker)_viewModel.Speaker, _viewModel.CurrentTuning.Id-1);
+            // example, id 3 is passed as 2. An unknown or unfetched tuning is passed as -1, which
+            // marks no row.
+            IntentHelper.StartTuningActivity(this, (ParcelableSpeaker)_viewModel.Speaker, _viewModel.CurrentTuning?.Id-1 ?? -1);
         }
 
         void OnPlacementClicked()
         {
-            // Same one-based to zero-based shift as for tuning. For example, placement id 1 is
-            // passed as 0.
-            IntentHelper.StartPlacementActivity(this, (ParcelableSpeaker)_viewModel.Speaker, _viewModel.CurrentPlacement.Id-1);
+            // Same one-based to zero-based shift, and -1 when unknown, as for tuning. For example,
+            // placement id 1 is passed as 0.
+            IntentHelper.StartPlacementActivity(this, (ParcelableSpeaker)_viewModel.Speaker, _viewModel.CurrentPlacement?.Id-1 ?? -1);
         }
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
