@@ -7,7 +7,7 @@ namespace FenriBex
     /// <summary>
     /// One blocking request/response exchange: send the packet, read the 2-byte big-endian
     /// length, then that many bytes, and build T from the whole packet. Validity is left to the
-    /// caller, because reading IsChecksumValid changes the response.
+    /// caller.
     /// </summary>
     public static class SocketSyncClient
     {

@@ -41,9 +41,8 @@ namespace ValsaVia
         {
             get
             {
-                // This reverses the CommandCode array itself, not a copy, so each read flips the
-                // stored bytes. The checksum is a byte sum, so the result does not change.
-                byte[] reversedCommandCode = this.CommandCode;
+                // Reverses a copy, so the stored CommandCode keeps its wire order.
+                byte[] reversedCommandCode = (byte[])this.CommandCode.Clone();
                 Array.Reverse(reversedCommandCode);
                 var checksumGetter = new ChecksumCalculator(BitConverter.ToUInt16(reversedCommandCode, 0), this.Payload);
                 return this.Checksum == checksumGetter.Checksum;

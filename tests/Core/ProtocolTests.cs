@@ -39,7 +39,9 @@ namespace FenriBex.Tests.Core
         public void ReplyWithoutSuccessByteNeedsOnlyTheChecksum()
         {
             var bytes = new byte[] { 0, 4, 0x0E, 0x03, 0x0B, 0 };
-            Assert.True(new SetWirelessApplyNetworkConfigurationResponse(bytes, bytes.Length).IsResponseValid);
+            var response = new SetWirelessApplyNetworkConfigurationResponse(bytes, bytes.Length);
+            Assert.True(response.IsResponseValid);
+            Assert.Equal(new byte[] { 0x03, 0x0B }, response.CommandCode);
         }
 
         [Fact]
