@@ -95,8 +95,9 @@ namespace ValsaVia
 								return;
 							}
 
+							// A body still unreadable at the retry limit gives no result.
 							var json = (T)objResponse;
-							if (success != null)
+							if (success != null && json != null)
 							{
 								success(json);
 							}

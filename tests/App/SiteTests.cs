@@ -89,6 +89,17 @@ namespace FenriBex.Tests.App
                 Screen.Execute("up");
             }
 
+            // A page in place of the JSON, as a network's sign-in portal answers, on every try.
+            File.WriteAllText(Path.Combine(root, "firmware.example/APP/DORBEVEX010/FW/firmware.json"), "<html>Sign in</html>");
+            using (site = Site(root))
+            {
+                OpenControl(site);
+                WaitFor(() => Regex.Matches(site.Log, "firmware.json -> 200").Count == 6);
+                Assert.Contains("dialog: \"" + none, Tap("ImageViewUpgrade", () => Screen.Render().Contains("dialog:")));
+                Screen.Execute("back");
+                Screen.Execute("up");
+            }
+
             OpenControl(null);
             Assert.Contains("dialog: \"" + none, Tap("ImageViewUpgrade", () => Screen.Render().Contains("dialog:")));
             Screen.Execute("back");
